@@ -1759,7 +1759,7 @@ namespace Devices
         /// </summary>
         void ProcessResponse()
         {
-            if (mbObject.Error != ResponseError.NoError)
+            if (mbObject.Error != ResponseError.NONE)
             {
                 requestFailed = true;
 

@@ -711,7 +711,7 @@ namespace Devices
                 {
                     // None is read as a coil, matching ProcessResponse, which decodes None
                     // responses as coil bits.
-                    if (para.ModbusDataType == RequestDataType.None ||
+                    if (para.ModbusDataType == RequestDataType.DiscreteInputs ||
                         para.ModbusDataType == RequestDataType.Coils)
                     {
                         readCoilQueue.Add(para);
@@ -739,7 +739,7 @@ namespace Devices
                 {
                     foreach (Parameter para in monitorParaList)
                     {
-                        if (para.ModbusDataType == RequestDataType.None ||
+                        if (para.ModbusDataType == RequestDataType.DiscreteInputs ||
                             para.ModbusDataType == RequestDataType.Coils)
                         {
                             readCoilQueue.Add(para);
@@ -805,7 +805,7 @@ namespace Devices
         /// </summary>
         private void ProcessResponse()
         {
-            if (mbObject.Error != ResponseError.None)
+            if (mbObject.Error != ResponseError.NONE)
             {
                 requestFailed = true;
                 // Once the device is failed, further errors neither count down nor show messages.
@@ -860,7 +860,7 @@ namespace Devices
                 // sits at RegValues[8].
                 offSet = (ushort)(readParaRequested[i].ModbusAddress - mbObject.StartAddress);
                 if (mbObject.DataType == RequestDataType.Coils ||
-                    mbObject.DataType == RequestDataType.None)
+                    mbObject.DataType == RequestDataType.DiscreteInputs)
                 {
                     readParaRequested[i].ModbusValue = (ushort)((mbObject.CoilValues[offSet] == false) ? 0 : 1);
                 }

@@ -1665,7 +1665,7 @@ namespace Devices
 
         private void ProcessResponse()
         {
-            if(mbObject.Error != ResponseError.NO_ERROR)
+            if(mbObject.Error != ResponseError.NONE)
             {
                 requestFailed = true;
                 

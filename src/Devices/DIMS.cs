@@ -198,13 +198,13 @@ namespace Devices
 			channel.currentDIStatus.ModbusAddress = 1;
 			channel.currentDIStatus.ReadOnly = true;
 			channel.currentDIStatus.DataType = ParaType.YesNo;
-			channel.currentDIStatus.ModbusDataType = RequestDataType.DiscreteCoils;
+			channel.currentDIStatus.ModbusDataType = RequestDataType.DiscreteInputs;
 			channel.latchHighSts = new Parameter();
 			channel.latchHighSts.Name = "Latch_High_StatusDI_";
 			channel.latchHighSts.ModbusAddress = 17;
 			channel.latchHighSts.ReadOnly = true;
 			channel.latchHighSts.DataType = ParaType.YesNo;
-			channel.latchHighSts.ModbusDataType = RequestDataType.DiscreteCoils;
+			channel.latchHighSts.ModbusDataType = RequestDataType.DiscreteInputs;
 			channel.latchHighAck = new Parameter();
 			channel.latchHighAck.Name = "Latch_High_AckDI_";
 			channel.latchHighAck.ModbusAddress = 117;
@@ -215,7 +215,7 @@ namespace Devices
 			channel.latchLowSts.ModbusAddress = 33;
 			channel.latchLowSts.ReadOnly = true;
 			channel.latchLowSts.DataType = ParaType.YesNo;
-			channel.latchLowSts.ModbusDataType = RequestDataType.DiscreteCoils;
+			channel.latchLowSts.ModbusDataType = RequestDataType.DiscreteInputs;
 			channel.latchLowAck = new Parameter();
 			channel.latchLowAck.Name = "Latch_Low_AckDI_";
 			channel.latchLowAck.ModbusAddress = 133;
@@ -474,7 +474,7 @@ namespace Devices
 				readFromDeviceRequest = false;
 				foreach (Parameter para in configParaList)
 				{
-					if (para.ModbusDataType == RequestDataType.DiscreteCoils || para.ModbusDataType == RequestDataType.Coils)
+					if (para.ModbusDataType == RequestDataType.DiscreteInputs || para.ModbusDataType == RequestDataType.Coils)
 					{
 						readCoilQueue.Add(para);
 					}
@@ -498,7 +498,7 @@ namespace Devices
 				{
 					foreach (Parameter para in monitorParaList)
 					{
-						if (para.ModbusDataType == RequestDataType.DiscreteCoils || para.ModbusDataType == RequestDataType.Coils)
+						if (para.ModbusDataType == RequestDataType.DiscreteInputs || para.ModbusDataType == RequestDataType.Coils)
 						{
 							readCoilQueue.Add(para);
 						}
@@ -545,7 +545,7 @@ namespace Devices
 		}
 		private void ProcessResponse()
 		{
-			if (mbObject.Error != ResponseError.NO_ERROR)
+			if (mbObject.Error != ResponseError.NONE)
 			{
 				requestFailed = true;
 				if (deviceFailed) { return;}
@@ -592,7 +592,7 @@ namespace Devices
 				// Response values are indexed by distance from the block's start address, so
 				// registers in the gaps are skipped.
 				modbusAddrOffset = (ushort)(readParaRequested[i].ModbusAddress - mbObject.StartAddress);
-				if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.DiscreteCoils)
+				if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.DiscreteInputs)
 				{
 					readParaRequested[i].ModbusValue = (ushort)(mbObject.CoilValues[modbusAddrOffset] ? 1 : 0);
 				}

@@ -645,7 +645,7 @@ namespace Devices
                     {
                         // Coils and read-only coils go to the coil queue. Every other type is read
                         // as holding registers.
-                        if (para.ModbusDataType == Modbus.RequestDataType.Coils || para.ModbusDataType == Modbus.RequestDataType.CoilsRead)
+                        if (para.ModbusDataType == Modbus.RequestDataType.Coils || para.ModbusDataType == Modbus.RequestDataType.DiscreteInputs)
                             readCoilQueue.Add(para);
                         else
                             readRegQueue.Add(para);
@@ -668,7 +668,7 @@ namespace Devices
                 {
                     foreach (Parameter para in monitorParaList)
                     {
-                        if (para.ModbusDataType == Modbus.RequestDataType.Coils || para.ModbusDataType == Modbus.RequestDataType.CoilsRead)
+                        if (para.ModbusDataType == Modbus.RequestDataType.Coils || para.ModbusDataType == Modbus.RequestDataType.DiscreteInputs)
                             readCoilQueue.Add(para);
                         else
                             readRegQueue.Add(para);
@@ -716,7 +716,7 @@ namespace Devices
 
         private void ProcessResponse()
         {
-            if (mbObject.Error != Modbus.ResponseError.NO_ERROR)
+            if (mbObject.Error != Modbus.ResponseError.NONE)
             {
                 this.requestFailed = true;
 
@@ -767,7 +767,7 @@ namespace Devices
                 // start 17 and address 20 give index 3. Unread addresses that fall inside the span
                 // are ignored.
                 offset = (UInt16)(readParaRequested[i].ModbusAddress - mbObject.StartAddress);
-                if (mbObject.DataType == Modbus.RequestDataType.Coils || mbObject.DataType == Modbus.RequestDataType.CoilsRead)
+                if (mbObject.DataType == Modbus.RequestDataType.Coils || mbObject.DataType == Modbus.RequestDataType.DiscreteInputs)
                 {
                     // Coil states are stored as 1 for on and 0 for off.
                     readParaRequested[i].ModbusValue = (ushort)(mbObject.CoilValues[offset] ? 1 : 0);

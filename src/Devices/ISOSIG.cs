@@ -1741,7 +1741,7 @@ namespace Devices
                 foreach (Parameter p in configParaList)
                 {
                     // Parameters with no Modbus data type are read as coils.
-                    if (p.ModbusDataType == RequestDataType.None || p.ModbusDataType == RequestDataType.Coils)
+                    if (p.ModbusDataType == RequestDataType.DiscreteInputs || p.ModbusDataType == RequestDataType.Coils)
                         readCoilQueue.Add(p);
                     else
                         readRegQueue.Add(p);
@@ -1766,7 +1766,7 @@ namespace Devices
                 {
                     foreach (Parameter p in monitorParaList)
                     {
-                        if (p.ModbusDataType == RequestDataType.None || p.ModbusDataType == RequestDataType.Coils)
+                        if (p.ModbusDataType == RequestDataType.DiscreteInputs || p.ModbusDataType == RequestDataType.Coils)
                             readCoilQueue.Add(p);
                         else
                             readRegQueue.Add(p);
@@ -1824,7 +1824,7 @@ namespace Devices
         void ProcessResponse()
         {
             // Any error marks the current entry as failed.
-            if (mbObject.Error != ResponseError.NO_ERROR)
+            if (mbObject.Error != ResponseError.NONE)
             {
                 requestFailed = true;
 
@@ -1870,7 +1870,7 @@ namespace Devices
                 // The offset from the request's start address indexes the returned buffer, so
                 // registers in gaps between parameters are skipped.
                 offset =(ushort)(readParaRequested[i].ModbusAddress - mbObject.StartAddress);
-                if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.None)
+                if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.DiscreteInputs)
                     readParaRequested[i].ModbusValue = (ushort)(mbObject.CoilValues[offset] ? 1 : 0);
                 else
                     readParaRequested[i].ModbusValue =mbObject.RegValues[offset];

@@ -1256,7 +1256,7 @@ namespace Devices
                 {
                     // Parameters with ModbusDataType None go on the coil queue, and
                     // ProcessResponse reads None responses as coils in the same way.
-                    if (para.ModbusDataType == RequestDataType.None || para.ModbusDataType == RequestDataType.Coils)
+                    if (para.ModbusDataType == RequestDataType.DiscreteInputs || para.ModbusDataType == RequestDataType.Coils)
                         readCoilQueue.Add(para);
                     else
                         readRegQueue.Add(para);
@@ -1279,7 +1279,7 @@ namespace Devices
                 {
                     foreach (Parameters.Parameter para in monitorParaList)
                     {
-                        if (para.ModbusDataType == RequestDataType.None || para.ModbusDataType == RequestDataType.Coils)
+                        if (para.ModbusDataType == RequestDataType.DiscreteInputs || para.ModbusDataType == RequestDataType.Coils)
                             readCoilQueue.Add(para);
                         else
                             readRegQueue.Add(para);
@@ -1323,7 +1323,7 @@ namespace Devices
         /// </summary>
         private void ProcessResponse()
         {
-            if (mbObject.Error != ResponseError.NO_ERROR)
+            if (mbObject.Error != ResponseError.NONE)
             {
                 requestFailed = true;
                 if (deviceFailed == false)
@@ -1377,7 +1377,7 @@ namespace Devices
                     // first requested parameter's address and covers the whole span up to the last
                     // one.
                     index = (ushort)(readParaRequested[i].ModbusAddress - mbObject.StartAddress);
-                    if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.None)
+                    if (mbObject.DataType == RequestDataType.Coils || mbObject.DataType == RequestDataType.DiscreteInputs)
                         readParaRequested[i].ModbusValue = (ushort)((mbObject.CoilValues[index] == false) ? 0 : 1);
                     else
                         readParaRequested[i].ModbusValue = mbObject.RegValues[index];

@@ -81,7 +81,7 @@ namespace EvveLin
 			// On Request complete, stop communication and mark status as passed
             ch.Stop();
 
-            if( mbObject.Error == ModbusError.NoError )
+            if( mbObject.Error == ResponseError.NONE )
             {
                 // The register order here must match the two-register read set up above.
                 deviceVersionIndex   = mbObject.RegValues[0];

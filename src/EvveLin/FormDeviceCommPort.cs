@@ -185,7 +185,7 @@ namespace EvveLin
                 StringBuilder strBuilder = new StringBuilder();
                 // A timeout or a gateway error both count as failure. Registers are applied to the
                 // controls only on success.
-                if (progressCounter == 100 || mbObject.Error != ErrorType.NONE)
+                if (progressCounter == 100 || mbObject.Error != ResponseError.NONE)
                 {
                     strBuilder.AppendLine("Device " + alert + " Failed!");
 					strBuilder.AppendLine("Device Not Connected or Communication Link Broken.");

@@ -10,7 +10,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using Modbus;
 using Devices;
 using Parameters;
-using Utils;
 
 namespace EvveLin
 {
@@ -631,7 +630,7 @@ namespace EvveLin
 					// array follows the order of PVStatus values.
 					if (isoSIG.Version == ISOSIG.ISOSIGVersion.SIG_221D)
 					{
-						if (isoSIG.Channel[0].pv.ParaError == PVStatus.None)
+						if (isoSIG.Channel[0].pv.ParaError == ParaValueError.None)
 						{
 							// On SIG_221D, DC inputs are shown as counts converted to range units
 							// and multiplied by 100, with two decimals. Temperature inputs are

@@ -1023,7 +1023,7 @@ namespace EvveLin
         {
             // The timer keeps running while the status is Nothing. Any other status stops it and
             // restores the cursor.
-            if (devHandler.DeviceVersionStatus == DeviceVersionHandler.Status.Nothing) return;
+            if (devHandler.DeviceVersionStatus == DeviceVersionHandler.Status.Checking) return;
 
             Cursor = Cursors.Default;
             timer1.Stop();

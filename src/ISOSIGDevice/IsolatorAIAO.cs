@@ -1,4 +1,3 @@
-using ARMDevice;
 
 namespace ISOSIGDevice
 {

@@ -141,7 +141,7 @@ namespace Modbus {
                     return null;
                 }
 
-                if(requestingObject.DataType == RequestDataType.discreteInputs)
+                if(requestingObject.DataType == RequestDataType.DiscreteInputs)
                     fin.AddRange(ModbusHelper.ReadDiscreteInputs(slaveid, startAddr, quantity, out responseLength));
                 else
                     fin.AddRange(ModbusHelper.ReadCoils(slaveid, startAddr, quantity, out responseLength));
@@ -149,7 +149,7 @@ namespace Modbus {
             else {
                 // Discrete inputs are read-only. 1968 is the protocol's maximum for a single
                 // multiple-coil write.
-                if((requestingObject.DataType == RequestDataType.discreteInputs) ||
+                if((requestingObject.DataType == RequestDataType.DiscreteInputs) ||
                     requestingObject.CoilValues.Count == 0 ||
                      requestingObject.CoilValues.Count > 1968) {
                     requestPacketError = true;
@@ -166,7 +166,7 @@ namespace Modbus {
         /// </summary>
         /// <returns></returns>
         private byte[] FormRequestPacket() {
-            if(requestingObject.DataType == RequestDataType.Coils || requestingObject.DataType == RequestDataType.discreteInputs)
+            if(requestingObject.DataType == RequestDataType.Coils || requestingObject.DataType == RequestDataType.DiscreteInputs)
                 return FormCoilRequestPacket();
 
             List<byte> fin = new List<byte>();
@@ -267,6 +267,7 @@ namespace Modbus {
             }
 
             retrialRequest = false;
+            exceptionError = false;
             //when response time out resolution is less than 300 mS
             //sometimes reponse does not arrive in time, so as safety check 
             //manage two things first keep response time out more than 300ms
@@ -505,7 +506,7 @@ namespace Modbus {
                     requestingObject.RegValues.Clear();
                     requestingObject.RegValues.AddRange(ModbusHelper.GetUInt16Array(data));
                 }
-                else if(requestingObject.DataType == RequestDataType.discreteInputs ||
+                else if(requestingObject.DataType == RequestDataType.DiscreteInputs ||
                          requestingObject.DataType == RequestDataType.Coils) {
                     requestingObject.CoilValues.Clear();
                     // Coil data is packed eight per byte and the last byte is padded, so the

@@ -25,7 +25,7 @@ namespace Modbus
 
     public enum RequestDataType
     {
-        DiscreteCoils = 0,
+        DiscreteInputs = 0,
         Coils = 1,
         InputRegisters = 2,
         HoldingRegisters = 3,

@@ -186,8 +186,8 @@ namespace Parameters {
         /// efficienr for modbus communications only 
         /// </summary>
         public ushort ModbusValue {
-            // The value is scaled up by its decimal places and truncated into a register. With one
-            // decimal place, 2.5 becomes 25 and 2.57 becomes 25.
+            // The value is scaled up by its decimal places and rounded into a register. With one
+            // decimal place, 2.5 becomes 25 and 2.57 becomes 26.
             get {
                 if(ModbusReadVector != null)
                     return ModbusReadVector(this);
@@ -195,7 +195,7 @@ namespace Parameters {
                     int i = (int)GetResolution();
                     // The resolution is used as an index here, so it must be 0 to 4.
                     double[] resMul = { 1, 10, 100, 1000, 10000 };
-                    return (ushort)(value * resMul[i]);
+                    return (ushort)(int)Math.Round(value * resMul[i]);
                 }
             }
             set {
@@ -234,7 +234,7 @@ namespace Parameters {
                     return "Comm_Error";
 
                 string paraErrorMsg = "";
-                if(ParaError != ParaValueError.NoError) {
+                if(ParaError != ParaValueError.None) {
                     switch(ParaError) {
                         case ParaValueError.UnderRange:
                             paraErrorMsg = "Under Range";
