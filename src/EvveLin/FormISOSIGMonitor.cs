@@ -91,7 +91,7 @@ namespace EvveLin
         {            
             int i = (int)parent.VersionIndex;
             // Initialize module
-            if (parent.ModelName == Models.SIG)
+            if (parent.ModelName == Models.ISOSIG)
             {
                 chanCounts = 1; // Each input channel monitored separately, so chanCount = 1                                       
                 ISOSIG.ISOSIGVersion[] sigVer = { ISOSIG.ISOSIGVersion.SIG_221D, ISOSIG.ISOSIGVersion.SIG_351D, ISOSIG.ISOSIGVersion.SIG_352D,

@@ -54,7 +54,7 @@ namespace EvveLin
 		{
 			int verIndex = parent.VersionIndex;
 
-			if (parent.ModelName == Models.SIG)
+			if (parent.ModelName == Models.ISOSIG)
 			{
 				chanCounts = 1;
 				ISOSIG.ISOSIGVersion[] vers = {ISOSIG.ISOSIGVersion.SIG_221D, ISOSIG.ISOSIGVersion.SIG_351D, ISOSIG.ISOSIGVersion.SIG_352D, ISOSIG.ISOSIGVersion.SIG_351T, ISOSIG.ISOSIGVersion.SIG_352T};

@@ -75,7 +75,7 @@ namespace EvveLin
                     version = AIMSPLUS.LORLENOPlusVersion.Universal;
                 break;
 
-                case Models.AIMSPLUS:
+                case Models.LORLENO_Plus:
                     // versionIndex 0-3 means 4 channels and 4-7 means 8 channels, and both ranges
                     // map onto the same four versions. For example, index 6 gives 8 channels and
                     // V[2], RTDPt100.

@@ -6,13 +6,16 @@ namespace EvveLin
     public enum Models
     {
         CIM = 0,
-        CIM_PLUS = 1,
+        CIM_Plus = 1,
         LORLENO = 2,
         DIMS = 3,
         DOMS = 4,
         AOMS = 5,
-        SIG = 6,
+        ISOSIG = 6,
         COMS = 7,
-        AIMSPLUS = 8,
+        LORLENO_Plus = 8,
+        AlarmModule = 9,
+        LORLENO8U = 10,
+        AIMSPLUSM = 11,
     }
 }
