@@ -11,6 +11,8 @@ namespace EvveLin
         [STAThread]
         static void Main()
         {
+            // The control libraries are embedded in the exe; the loader serves them from there.
+            Costura.AssemblyLoader.Attach(true);
             Application.EnableVisualStyles();
             // Must run before the first window is created; calling it later throws
             // InvalidOperationException.
