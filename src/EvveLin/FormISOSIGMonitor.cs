@@ -130,7 +130,7 @@ namespace EvveLin
 
             // The option index is read in BtnStartCal_Click and BtnFactRegain_Click as 0 input, 1
             // output and 2 ambient, so both option lists must keep that order.
-            if (isoSIG.Version == ISOSIG.ISOSIGVersion.SIG_221D)
+            if (version == ISOSIG.ISOSIGVersion.SIG_221D)
                 cbxCalOptions.Items.AddRange(isoSIG.CalOptions);
             else
                 cbxCalOptions.Items.AddRange(isoSIG.TestOptions);
@@ -423,7 +423,7 @@ namespace EvveLin
                     break;
                 case ISOSIG.ApplicationMode.PVCal:
                     ioGroupMap = cbxAIGroup.SelectedIndex;
-                    if (isoSIG.Version != ISOSIG.ISOSIGVersion.SIG_221D)
+                    if (version != ISOSIG.ISOSIGVersion.SIG_221D)
                         ioGroupMap = ioGroupMap + 2;    // if device is 351D/352D mapping enum value with 0 based index
                     if (lblAICalCnts.Text == "Low Counts")
                         lblOprationPrompts.Text = aiLCalOptnMessages[ioGroupMap];
@@ -679,7 +679,7 @@ namespace EvveLin
                 return;
 
             // Non-221D versions use an offset of 2 here, matching UpdateOperationLabelText.
-            if (isoSIG.Version == ISOSIG.ISOSIGVersion.SIG_221D)
+            if (version == ISOSIG.ISOSIGVersion.SIG_221D)
                 isoSIG.AICalGroup = cbxAIGroup.SelectedIndex;
             else
                 isoSIG.AICalGroup = cbxAIGroup.SelectedIndex + 2;

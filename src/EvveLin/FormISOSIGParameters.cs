@@ -447,11 +447,11 @@ namespace EvveLin
 		{
 			double value = 20.0;
 
-			if (output == (int)ISOSIG.OpOutPutType.VoltageV0_V1)
+			if (output == (int)ISOSIG.AOOutputType.DC_0_10V)
 				value = 10.0;
-			else if (output == (int)ISOSIG.OpOutPutType.VoltageV0_V2 || output == (int)ISOSIG.OpOutPutType.CurrentI1)
+			else if (output == (int)ISOSIG.AOOutputType.DC_0_5V || output == (int)ISOSIG.AOOutputType.DC_1_5V)
 				value = 5.0;
-			else if (output == (int)ISOSIG.OpOutPutType.CurrentI3)
+			else if (output == (int)ISOSIG.AOOutputType.DC_0_10_MA)
 				value = 10.0;
 
 			return value;
@@ -461,9 +461,9 @@ namespace EvveLin
 		{
 			double value = 0.0;
 
-			if (output == (int)ISOSIG.OpOutPutType.CurrentI2)
+			if (output == (int)ISOSIG.AOOutputType.DC_4_20_MA)
 				value = 4.0;
-			else if (output == (int)ISOSIG.OpOutPutType.CurrentI1)
+			else if (output == (int)ISOSIG.AOOutputType.DC_1_5V)
 				value = 1.0;
 
 			return value;
@@ -541,7 +541,7 @@ namespace EvveLin
 		{
 			double rangeHigh = 80.0;
 
-			if (isoSIG.Version != ISOSIG.ISOSIGVersion.SIG_221D)
+			if (version != ISOSIG.ISOSIGVersion.SIG_221D)
 			{
 				rangeHigh = GetDCInputRangeHighLimit(cbxInput.SelectedIndex);
 			}
@@ -628,7 +628,7 @@ namespace EvveLin
                     
 					// Only SIG_221D reports an ambient value and a PV error status. The error text
 					// array follows the order of PVStatus values.
-					if (isoSIG.Version == ISOSIG.ISOSIGVersion.SIG_221D)
+					if (version == ISOSIG.ISOSIGVersion.SIG_221D)
 					{
 						if (isoSIG.Channel[0].pv.ParaError == ParaValueError.None)
 						{
@@ -869,10 +869,10 @@ namespace EvveLin
 					case ISOSIG.ISOSIGVersion.SIG_221D:
 					case ISOSIG.ISOSIGVersion.SIG_351D:
 					case ISOSIG.ISOSIGVersion.SIG_352D:
-						if (isoSIG.Channel[chan].InputType >= (int)InputType.DC_0_1V)
+						if (isoSIG.Channel[chan].InputType >= (int)ISOSIG.UniversalInputType.DC_0_20_MA)
 						{
-							index = isoSIG.Channel[chan].InputType - (int)InputType.DC_0_1V;
-							if (isoSIG.Channel[chan].InputType >= (int)InputType.DC_N1_1V)
+							index = isoSIG.Channel[chan].InputType - (int)ISOSIG.UniversalInputType.DC_0_20_MA;
+							if (isoSIG.Channel[chan].InputType >= (int)ISOSIG.UniversalInputType.DC_0_1P25V)
 							{
 								index = index - 2;
 							}

@@ -198,7 +198,7 @@ namespace EvveLin
 
         /// <summary>
         /// showHide is true for a temperature input. That means the RTD version, thermocouple types
-        /// other than Temperature, or Universal inputs up to Pt100 plus Temperature. For these,
+        /// other than 0-80 mV, or Universal inputs up to Pt100 plus Pt1000. For these,
         /// resolution is forced to 0.1 and locked, units are enabled, and the DC-tagged controls
         /// are disabled. DC inputs get the reverse.
         /// </summary>
@@ -211,13 +211,13 @@ namespace EvveLin
                     showHide = false;
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Thermocouples:
-                    if (cbxInput.SelectedIndex == (int)AIMSPLUS.PlusThermocouples.Temperature)
+                    if (cbxInput.SelectedIndex == (int)AIMSPLUS.ThermocoupleInputType.DC_0_80_MV)
                     {
                         showHide = false;
                     }
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if ((cbxInput.SelectedIndex > (int)AIMSPLUS.PlusInputs.Pt100) && (cbxInput.SelectedIndex != (int)AIMSPLUS.PlusInputs.Temperature))
+                    if ((cbxInput.SelectedIndex > (int)AIMSPLUS.UniversalInputType.RTDPt100) && (cbxInput.SelectedIndex != (int)AIMSPLUS.UniversalInputType.RTDPt1000))
                     {
                         showHide = false;
                     }
@@ -229,7 +229,7 @@ namespace EvveLin
             {
                 // Once startup is over, this fires cbxResolution_SelectedIndexChanged. That
                 // rescales the range, clip and alarm values before the enable states below change.
-                cbxResolution.SelectedIndex = (int)AIMSPLUS.Resolution.X_0_1;
+                cbxResolution.SelectedIndex = (int)Parameters.DecimalPoint.OnePlace;
             }
             cbxUnits.Enabled = lblUnits.Enabled = showHide;
             // Only top-level controls are scanned. The tagged group boxes are top-level and
@@ -249,49 +249,49 @@ namespace EvveLin
         /// <summary>
         /// Upper set-point limit for a temperature input. units 1 selects °F; any other value
         /// selects °C. The °F figures are the °C ones converted and truncated to whole degrees,
-        /// e.g. 1376 °C × 1.8 + 32 = 2508.8 → 2508. Inputs not listed, C included, keep 960 °C /
+        /// e.g. 1376 °C × 1.8 + 32 = 2508.8 → 2508. Inputs not listed, J included, keep 960 °C /
         /// 1760 °F.
         /// </summary>
         private double GetTemperatureHighLimit(int input, int units)
         {
             double highDegC = 960.0;
             double highDegF = 1760.0;
-            switch ((AIMSPLUS.PlusInputs)input)
+            switch ((AIMSPLUS.UniversalInputType)input)
             {
-                case AIMSPLUS.PlusInputs.J: // J
+                case AIMSPLUS.UniversalInputType.TYPE_K:
                     highDegC = 1376;
                     highDegF = 2508;
                     break;
-                case AIMSPLUS.PlusInputs.T: // T
+                case AIMSPLUS.UniversalInputType.TYPE_T:
                     highDegC = 387;
                     highDegF = 728;
                     break;
-                case AIMSPLUS.PlusInputs.K: // K
+                case AIMSPLUS.UniversalInputType.TYPE_R:
                     highDegC = 1771;
                     highDegF = 3219;
                     break;
-                case AIMSPLUS.PlusInputs.E: // E
+                case AIMSPLUS.UniversalInputType.TYPE_S:
                     highDegC = 1768;
                     highDegF = 3214;
                     break;
-                case AIMSPLUS.PlusInputs.R: // R
+                case AIMSPLUS.UniversalInputType.TYPE_B:
                     highDegC = 1826;
                     highDegF = 3218; 
                     break;
-                case AIMSPLUS.PlusInputs.S: // S
+                case AIMSPLUS.UniversalInputType.TYPE_N:
                     highDegC = 1314;
                     highDegF = 2397; 
                     break;
-                case AIMSPLUS.PlusInputs.B: // B
+                case AIMSPLUS.UniversalInputType.TYPE_E:
                     highDegC = 1000;
                     highDegF = 1832; 
                     break;
-                case AIMSPLUS.PlusInputs.Pt100: // Pt 100
-                case AIMSPLUS.PlusInputs.Temperature:
+                case AIMSPLUS.UniversalInputType.RTDPt100:
+                case AIMSPLUS.UniversalInputType.RTDPt1000:
                     highDegC = 600; 
                     highDegF = 1112;
                     break;
-                case AIMSPLUS.PlusInputs.C: // C
+                case AIMSPLUS.UniversalInputType.TYPE_J:
                     break;
                 default:
                     break;
@@ -306,27 +306,27 @@ namespace EvveLin
         {
             double lowDegC = 0;   
             double lowDegF = 32;
-            switch ((AIMSPLUS.PlusInputs)input)
+            switch ((AIMSPLUS.UniversalInputType)input)
             {
-                case AIMSPLUS.PlusInputs.J:
-                case AIMSPLUS.PlusInputs.T:
+                case AIMSPLUS.UniversalInputType.TYPE_K:
+                case AIMSPLUS.UniversalInputType.TYPE_T:
                     lowDegC = -200; 
                     lowDegF = -328; 
                     break;
-                case AIMSPLUS.PlusInputs.B: // B
+                case AIMSPLUS.UniversalInputType.TYPE_E:
                     lowDegC = -200; 
                     lowDegF = -328; 
                     break;
-                case AIMSPLUS.PlusInputs.Pt100: // Pt 100
-                case AIMSPLUS.PlusInputs.Temperature:
+                case AIMSPLUS.UniversalInputType.RTDPt100:
+                case AIMSPLUS.UniversalInputType.RTDPt1000:
                     lowDegC = -199; 
                     lowDegF = -328; 
                     break;
-                case AIMSPLUS.PlusInputs.C: // C
-                case AIMSPLUS.PlusInputs.K:
-                case AIMSPLUS.PlusInputs.E:
-                case AIMSPLUS.PlusInputs.R: // R
-                case AIMSPLUS.PlusInputs.S: // S
+                case AIMSPLUS.UniversalInputType.TYPE_J:
+                case AIMSPLUS.UniversalInputType.TYPE_R:
+                case AIMSPLUS.UniversalInputType.TYPE_S:
+                case AIMSPLUS.UniversalInputType.TYPE_B:
+                case AIMSPLUS.UniversalInputType.TYPE_N:
                 default:
                     break;
             }
@@ -356,13 +356,13 @@ namespace EvveLin
                     resolutionApplicable = 1;
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Thermocouples:
-                    if (input != (int)AIMSPLUS.PlusThermocouples.Temperature)
+                    if (input != (int)AIMSPLUS.ThermocoupleInputType.DC_0_80_MV)
                     {
                         resolutionApplicable = 1;
                     }
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if ((input <= (int)AIMSPLUS.PlusInputs.Pt100) || (input == (int)AIMSPLUS.PlusInputs.Temperature))
+                    if ((input <= (int)AIMSPLUS.UniversalInputType.RTDPt100) || (input == (int)AIMSPLUS.UniversalInputType.RTDPt1000))
                     {
                         resolutionApplicable = 1;
                     }
@@ -391,14 +391,14 @@ namespace EvveLin
                 // DCLinear and the DC inputs of the other versions keep the selected resolution.
                 if (version == AIMSPLUS.LORLENOPlusVersion.Thermocouples)
                 {
-                    if (input != (int)AIMSPLUS.PlusThermocouples.Temperature)
+                    if (input != (int)AIMSPLUS.ThermocoupleInputType.DC_0_80_MV)
                     {
                         resolutionIndex = 0;
                     }
                 }
                 else if(version == AIMSPLUS.LORLENOPlusVersion.Universal)
                 {
-                    if ((input <= (int)AIMSPLUS.PlusInputs.Pt100) || (input == (int)AIMSPLUS.PlusInputs.Temperature))
+                    if ((input <= (int)AIMSPLUS.UniversalInputType.RTDPt100) || (input == (int)AIMSPLUS.UniversalInputType.RTDPt1000))
                     {
                         resolutionIndex = 0;
                     }
@@ -444,16 +444,16 @@ namespace EvveLin
             switch (version)
             {
                 case AIMSPLUS.LORLENOPlusVersion.DCLinear:
-                    if(input == (int)AIMSPLUS.DCLinearInputType.Voltage_0_10_V)
+                    if(input == (int)AIMSPLUS.DCLinearInputType.DC_0_10V)
                     {
                         max = 10;
                     }
-                    else if((input == (int)AIMSPLUS.DCLinearInputType.Voltage_1_5_V) ||
-                        (input == (int)AIMSPLUS.DCLinearInputType.Voltage_0_5_V))
+                    else if((input == (int)AIMSPLUS.DCLinearInputType.DC_1_5V) ||
+                        (input == (int)AIMSPLUS.DCLinearInputType.DC_0_5V))
                     {
                         max = 5;
                     }
-                    else if(input == (int)AIMSPLUS.DCLinearInputType.Voltage___1_25_V)
+                    else if(input == (int)AIMSPLUS.DCLinearInputType.DC_0_1P25V)
                     {
                         max = 1.25;
                     }
@@ -463,28 +463,28 @@ namespace EvveLin
                     max = 80;
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if(input == (int)AIMSPLUS.PlusInputs.V_0_10_Volt) // "0-10 V"
+                    if(input == (int)AIMSPLUS.UniversalInputType.DC_0_10V) // "0-10 V"
                     {
                         max = 10;
                     }
-                    else if( (input == (int)AIMSPLUS.PlusInputs.V_1_5_Volt) ||
-                        (input == (int)AIMSPLUS.PlusInputs.V_0_5_Volt))
+                    else if( (input == (int)AIMSPLUS.UniversalInputType.DC_1_5V) ||
+                        (input == (int)AIMSPLUS.UniversalInputType.DC_0_5V))
                     {
                         max = 5;
                     }
-                    else if(input == (int)AIMSPLUS.PlusInputs.mV_1_25__V)
+                    else if(input == (int)AIMSPLUS.UniversalInputType.DC_0_1P25V)
                     {
                         max = 1.25;
                     }
-                    else if((input == (int)AIMSPLUS.PlusInputs.Pt500) || 
-                        (input == (int)AIMSPLUS.PlusInputs.Pt1000))
+                    else if((input == (int)AIMSPLUS.UniversalInputType.DC_0_80_MV) || 
+                        (input == (int)AIMSPLUS.UniversalInputType.DC_0_80_MV_RESERVED))
                     {
                         max = 80;
                     }
-                    else if ((input == (int)AIMSPLUS.PlusInputs.Thermocouple_C) ||
-                        (input == (int)AIMSPLUS.PlusInputs.Thermocouple_B) ||
-                        (input == (int)AIMSPLUS.PlusInputs.Thermocouple_S) ||
-                        (input == (int)AIMSPLUS.PlusInputs.Thermocouple_R))
+                    else if ((input == (int)AIMSPLUS.UniversalInputType.DC_0_160_MV) ||
+                        (input == (int)AIMSPLUS.UniversalInputType.DC_0_100_MV_RESERVED) ||
+                        (input == (int)AIMSPLUS.UniversalInputType.DC_0_110_MV_RESERVED) ||
+                        (input == (int)AIMSPLUS.UniversalInputType.DC_0_120_MV_RESERVED))
                     {
                         max = 160; 
                     }
@@ -505,21 +505,21 @@ namespace EvveLin
             switch (version)
             {
                 case AIMSPLUS.LORLENOPlusVersion.DCLinear:
-                    if (input == (int)AIMSPLUS.DCLinearInputType.Current_4_20_mA) // "4-20 mA"
+                    if (input == (int)AIMSPLUS.DCLinearInputType.DC_4_20_MA) // "4-20 mA"
                     {
                         min = 4; 
                     }
-                    else if (input == (int)AIMSPLUS.DCLinearInputType.Voltage_1_5_V) // "1-5  V"
+                    else if (input == (int)AIMSPLUS.DCLinearInputType.DC_1_5V) // "1-5  V"
                     {
                         min = 1; 
                     }
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if (input == (int)AIMSPLUS.PlusInputs.mA_4_20) // "4-20 mA"
+                    if (input == (int)AIMSPLUS.UniversalInputType.DC_4_20_MA) // "4-20 mA"
                     {
                         min = 4; 
                     }
-                    else if (input == (int)AIMSPLUS.PlusInputs.V_1_5_Volt)// "1-5 V"
+                    else if (input == (int)AIMSPLUS.UniversalInputType.DC_1_5V)// "1-5 V"
                     {
                         min = 1;
                     }
@@ -544,21 +544,21 @@ namespace EvveLin
             switch (version)
             {
                 case AIMSPLUS.LORLENOPlusVersion.DCLinear:
-                    if (input == (int)AIMSPLUS.DCLinearInputType.Voltage___1_25_V ||
-                        input == (int)AIMSPLUS.DCLinearInputType.Voltage_0_5_V ||
-                        input == (int)AIMSPLUS.DCLinearInputType.Voltage_1_5_V)
+                    if (input == (int)AIMSPLUS.DCLinearInputType.DC_0_1P25V ||
+                        input == (int)AIMSPLUS.DCLinearInputType.DC_0_5V ||
+                        input == (int)AIMSPLUS.DCLinearInputType.DC_1_5V)
                     {
                         res = 5;
                         increment = 0.001;
                     }
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if (input == (int)AIMSPLUS.PlusInputs.mV_1_25__V || input == (int)AIMSPLUS.PlusInputs.V_1_5_Volt || input == (int)AIMSPLUS.PlusInputs.V_0_5_Volt)
+                    if (input == (int)AIMSPLUS.UniversalInputType.DC_0_1P25V || input == (int)AIMSPLUS.UniversalInputType.DC_1_5V || input == (int)AIMSPLUS.UniversalInputType.DC_0_5V)
                     {
                         res = 3;
                         increment = 0.001;
                     }
-                    else if (input == (int)AIMSPLUS.PlusInputs.Thermocouple_R || input == (int)AIMSPLUS.PlusInputs.Thermocouple_S || input == (int)AIMSPLUS.PlusInputs.Thermocouple_B || input == (int)AIMSPLUS.PlusInputs.Thermocouple_C)
+                    else if (input == (int)AIMSPLUS.UniversalInputType.DC_0_120_MV_RESERVED || input == (int)AIMSPLUS.UniversalInputType.DC_0_110_MV_RESERVED || input == (int)AIMSPLUS.UniversalInputType.DC_0_100_MV_RESERVED || input == (int)AIMSPLUS.UniversalInputType.DC_0_160_MV)
                     {
                         res = 1;
                         increment = 0.1;
@@ -616,14 +616,14 @@ namespace EvveLin
             {
                 foreach (var item in comboBoxes)
                 {
-                    item.SelectedIndex = (int)AIMSPLUS.PlusAlarmType.None;
+                    item.SelectedIndex = 0; // None
                 }
             }
              nudSetPoint = (PPINumericUpDown)numericUpDowns[(index * 5) + 0];
             switch (comboBoxes[index].SelectedIndex)
             {
-                case (int)AIMSPLUS.PlusAlarmType.None:
-                    if (cbxUnits.SelectedIndex == (int)AIMSPLUS.Units.DegF)
+                case 0: // None
+                    if (cbxUnits.SelectedIndex == (int)AIMSPLUS.TeperatureUnits.degF)
                     {
                         // 32 °F is the same point as 0 °C.
                         nudSetPoint.Value = 32;
@@ -637,7 +637,7 @@ namespace EvveLin
                         numericUpDowns[(index * 5) + i].Enabled = false;
                     }
                     break;
-                case (int)AIMSPLUS.PlusAlarmType.High:
+                case 2: // High
                     // High starts at Minimum. Every type other than None and High starts at
                     // Maximum.
                     nudSetPoint.Value = nudSetPoint.Minimum;
@@ -675,12 +675,12 @@ namespace EvveLin
             {
                 case AIMSPLUS.LORLENOPlusVersion.RTDPt100:
                     index = 1;
-                    low = GetTemperatureLowLimit((int)AIMSPLUS.PlusInputs.Pt100, units);
-                    high = GetTemperatureHighLimit((int)AIMSPLUS.PlusInputs.Pt100, units);
+                    low = GetTemperatureLowLimit((int)AIMSPLUS.UniversalInputType.RTDPt100, units);
+                    high = GetTemperatureHighLimit((int)AIMSPLUS.UniversalInputType.RTDPt100, units);
                     updateValue = false;
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Thermocouples:
-                    if (input != (int)AIMSPLUS.PlusThermocouples.Temperature)
+                    if (input != (int)AIMSPLUS.ThermocoupleInputType.DC_0_80_MV)
                     {
                         index = 1;
                         low = GetTemperatureLowLimit(input, units);
@@ -689,7 +689,7 @@ namespace EvveLin
                     }
                     break;
                 case AIMSPLUS.LORLENOPlusVersion.Universal:
-                    if ((input <= (int)AIMSPLUS.PlusInputs.Pt100) || (input == (int)AIMSPLUS.PlusInputs.Temperature))
+                    if ((input <= (int)AIMSPLUS.UniversalInputType.RTDPt100) || (input == (int)AIMSPLUS.UniversalInputType.RTDPt1000))
                     {
                         index = 1;
                         low =  GetTemperatureLowLimit(input,units);
@@ -928,11 +928,11 @@ namespace EvveLin
             lorleno8U.SampleTM = 0;
             if (rdbADCSamplingMedium.Checked)
             {
-                lorleno8U.SampleTM = (int)AIMSPLUS.SamplingSpeed.Medium;
+                lorleno8U.SampleTM = 1;
             }
             else if (rdbADCSamplingHigh.Checked)
             {
-                lorleno8U.SampleTM = (int)AIMSPLUS.SamplingSpeed.High;
+                lorleno8U.SampleTM = 2;
             }
             lorleno8U.Channel[chan].Filter = (int)nudDgFilter.Value;
             lorleno8U.Channel[chan].Units = (int)cbxUnits.SelectedIndex;
