@@ -1,0 +1,15 @@
+namespace EvveLin
+{
+    public partial class FormCIMPLUSMonitor
+    {
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FormCIMPLUSMonitor
+            // 
+            this.Name = "FormCIMPLUSMonitor";
+            this.ResumeLayout( false );
+        }
+    }
+}
