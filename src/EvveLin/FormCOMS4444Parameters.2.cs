@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Devices;
-using Devices.COMS;
+using static Devices.COMS;
 using PPIComboBoxLib;
 
 namespace EvveLin

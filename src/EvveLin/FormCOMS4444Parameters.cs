@@ -215,7 +215,7 @@ namespace EvveLin
             }
 
             // Any units index other than Fahrenheit returns the Celsius limit.
-            if (units == (int)COMS.Units.Fahrenheit)
+            if (units == 1)
                 high = highF;
 
             return high;
@@ -242,7 +242,7 @@ namespace EvveLin
                     break;
             }
 
-            if (units == (int)COMS.Units.Fahrenheit)
+            if (units == 1)
                 low = lowF;
 
             return low;
@@ -441,7 +441,7 @@ namespace EvveLin
             {
                 // A None alarm parks its set point at 0, or 32 in Fahrenheit. That value must lie
                 // within the box's current Minimum and Maximum, or the assignment throws.
-                if (cbxUnits.SelectedIndex == (int)COMS.Units.Fahrenheit)
+                if (cbxUnits.SelectedIndex == 1)
                     nudSetPoint.Value = 32;
                 else
                     nudSetPoint.Value = 0;
@@ -563,194 +563,5 @@ namespace EvveLin
 
 
         #endregion
-        private PPIGroupBoxLib.PPIGroupBox gbxFailSafeTime;
-        private PPINumericUpDownLib.PPINumericUpDown nudFailSafeTime;
-        private System.Windows.Forms.Label lblFailSafeTime;
-        private PPIComboBoxLib.PPIComboBox cbxDIType;
-        private PPIGroupBoxLib.PPIGroupBox gbxDIType;
-        private System.Windows.Forms.Label lblDIType;
-        private PPIComboBoxLib.PPIComboBox cbxAO3Type;
-        private System.Windows.Forms.Label lblAO3Type;
-        private System.Windows.Forms.Label lblAO3Low;
-        private System.Windows.Forms.Label lblAO3High;
-        private System.Windows.Forms.Label lblSelChan;
-        private System.Windows.Forms.TextBox tbxChannel;
-        private System.Windows.Forms.Button btnUP;
-        private PPIGroupBoxLib.PPIGroupBox gbxAI;
-        private PPIGroupBoxLib.PPIGroupBox gbxAlarm_4;
-        private System.Windows.Forms.CheckBox chkAlarm_4_Inhibit;
-        private System.Windows.Forms.Label lblAlarm_4_Hyst;
-        private System.Windows.Forms.Label lblAlarm_4_Type;
-        private System.Windows.Forms.Label lblAlarm_4_SP;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_4_SP;
-        private PPIComboBoxLib.PPIComboBox cbx_Alarm_4_Type;
-        private PPIGroupBoxLib.PPIGroupBox gbxClippingIP;
-        private System.Windows.Forms.CheckBox chkLoClip;
-        private System.Windows.Forms.CheckBox chkHiClip;
-        private System.Windows.Forms.Label lblLowClipValue;
-        private System.Windows.Forms.Label lblHighClipValue;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_4_Hys;
-        private PPINumericUpDownLib.PPINumericUpDown nudHighClipValue;
-        private PPINumericUpDownLib.PPINumericUpDown nudLowClipValue;
-        private PPIGroupBoxLib.PPIGroupBox gbxAlarm_3;
-        private System.Windows.Forms.CheckBox chkAlarm_3_Inhibit;
-        private System.Windows.Forms.Label lblAlarm_3_Hyst;
-        private System.Windows.Forms.Label lblAlarm_3_Type;
-        private System.Windows.Forms.Label lblAlarm_3_SP;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_3_SP;
-        private PPIComboBoxLib.PPIComboBox cbx_Alarm_3_Type;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_3_Hys;
-        private PPINumericUpDownLib.PPINumericUpDown nudZeroOffset;
-        private PPIGroupBoxLib.PPIGroupBox gbxAlarm_2;
-        private System.Windows.Forms.CheckBox chkAlarm_2_Inhibit;
-        private System.Windows.Forms.Label lblAlarm_2_Hyst;
-        private System.Windows.Forms.Label lblAlarm_2_Type;
-        private System.Windows.Forms.Label lblAlarm_2_SP;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_2_SP;
-        private PPIComboBoxLib.PPIComboBox cbx_Alarm_2_Type;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_2_Hys;
-        private PPIGroupBoxLib.PPIGroupBox gbxDCRange;
-        private PPINumericUpDownLib.PPINumericUpDown nudRangeHigh;
-        private PPINumericUpDownLib.PPINumericUpDown nudRangeLow;
-        private System.Windows.Forms.Label lblRangeLow;
-        private System.Windows.Forms.Label lblRangeHigh;
-        private PPIComboBoxLib.PPIComboBox cbxRsln;
-        private PPIComboBoxLib.PPIComboBox cbxUnits;
-        private PPIGroupBoxLib.PPIGroupBox gbxAlarm_1;
-        private System.Windows.Forms.CheckBox chkAlarm_1_Inhibit;
-        private System.Windows.Forms.Label lblAlarm_1_Hyst;
-        private System.Windows.Forms.Label lblAlarm_1_Type;
-        private System.Windows.Forms.Label lblAlarm_1_SP;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_1_SP;
-        private PPIComboBoxLib.PPIComboBox cbx_Alarm_1_Type;
-        private PPINumericUpDownLib.PPINumericUpDown nudAlarm_1_Hys;
-        private PPIComboBoxLib.PPIComboBox cbxInputType;
-        private System.Windows.Forms.Label lblInputType;
-        private System.Windows.Forms.Label lblRsln;
-        private PPIGroupBoxLib.PPIGroupBox gbxDCSignal;
-        private PPINumericUpDownLib.PPINumericUpDown nudSignalHigh;
-        private PPINumericUpDownLib.PPINumericUpDown nudSignalLow;
-        private System.Windows.Forms.Label lblSignalLowIP;
-        private System.Windows.Forms.Label lblSignalHighIP;
-        private System.Windows.Forms.Label lblZeroOffset;
-        private System.Windows.Forms.Label lblUnits;
-        private System.Windows.Forms.Button btnDN;
-        private System.Windows.Forms.Timer tmrPeriodic;
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.TabPage tab_DO;
-        private PPIGroupBoxLib.PPIGroupBox gbxDO4;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOffTimeDO4;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOnTimeDO4;
-        private PPIGroupBoxLib.PPIGroupBox gbxfailSafeDo4;
-        private System.Windows.Forms.RadioButton rdbFailsafeOffDO4;
-        private System.Windows.Forms.RadioButton rdbFailsafeOnDO4;
-        private System.Windows.Forms.CheckBox chkfailSafeEnableDO4;
-        private System.Windows.Forms.Label lblFailsafeStsDO4;
-        private System.Windows.Forms.Label lblPulseOffTimeDO4;
-        private System.Windows.Forms.Label lblPulseOnTimeDO4;
-        private PPIComboBoxLib.PPIComboBox cbxDO4Type;
-        private System.Windows.Forms.Label lblDO4Type;
-        private PPIGroupBoxLib.PPIGroupBox gbxDO3;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOffTimeDO3;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOnTimeDO3;
-        private PPIGroupBoxLib.PPIGroupBox gbxfailSafeDo3;
-        private System.Windows.Forms.RadioButton rdbFailsafeOffDO3;
-        private System.Windows.Forms.RadioButton rdbFailsafeOnDO3;
-        private System.Windows.Forms.CheckBox chkfailSafeEnableDO3;
-        private System.Windows.Forms.Label lblFailsafeStsDO3;
-        private System.Windows.Forms.Label lblPulseOffTimeDO3;
-        private System.Windows.Forms.Label lblPulseOnTimeDO3;
-        private PPIComboBoxLib.PPIComboBox cbxDO3Type;
-        private System.Windows.Forms.Label lblDO3Type;
-        private PPIGroupBoxLib.PPIGroupBox gbxDO2;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOffTimeDO2;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOnTimeDO2;
-        private PPIGroupBoxLib.PPIGroupBox gbxfailSafeDo2;
-        private System.Windows.Forms.RadioButton rdbFailsafeOffDO2;
-        private System.Windows.Forms.RadioButton rdbFailsafeOnDO2;
-        private System.Windows.Forms.CheckBox chkfailSafeEnableDO2;
-        private System.Windows.Forms.Label lblFailsafeStsDO2;
-        private System.Windows.Forms.Label lblPulseOffTimeDO2;
-        private System.Windows.Forms.Label lblPulseOnTimeDO2;
-        private PPIComboBoxLib.PPIComboBox cbxDO2Type;
-        private System.Windows.Forms.Label lblDO2Type;
-        private PPIGroupBoxLib.PPIGroupBox gbxDO1;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOffTimeDO1;
-        private PPINumericUpDownLib.PPINumericUpDown nudPulseOnTimeDO1;
-        private PPIGroupBoxLib.PPIGroupBox gbxfailSafeDo1;
-        private System.Windows.Forms.RadioButton rdbFailsafeOffDO1;
-        private System.Windows.Forms.RadioButton rdbFailsafeOnDO1;
-        private System.Windows.Forms.CheckBox chkfailSafeEnableDO1;
-        private System.Windows.Forms.Label lblFailsafeStsDO1;
-        private System.Windows.Forms.Label lblPulseOffTimeDO1;
-        private System.Windows.Forms.Label lblPulseOnTimeDO1;
-        private PPIComboBoxLib.PPIComboBox cbxDO1Type;
-        private System.Windows.Forms.Label lblDO1Type;
-        private System.Windows.Forms.TabPage tab_DI;
-        private PPIGroupBoxLib.PPIGroupBox gbxDI4;
-        private System.Windows.Forms.Label lblDebounicingTimedi4;
-        private PPINumericUpDownLib.PPINumericUpDown nudDebouncingTimedi4;
-        private PPIGroupBoxLib.PPIGroupBox gbxDI3;
-        private System.Windows.Forms.Label lblDebounicingTimedi3;
-        private PPINumericUpDownLib.PPINumericUpDown nudDebouncingTimedi3;
-        private PPIGroupBoxLib.PPIGroupBox gbxDI2;
-        private System.Windows.Forms.Label lblDebounicingTimedi2;
-        private PPINumericUpDownLib.PPINumericUpDown nudDebouncingTimedi2;
-        private PPIGroupBoxLib.PPIGroupBox gbxDI1;
-        private PPINumericUpDownLib.PPINumericUpDown nudDebouncingTimedi1;
-        private System.Windows.Forms.Label lblDebounicingTimedi1;
-        private System.Windows.Forms.TabPage tab_AO;
-        private PPIGroupBoxLib.PPIGroupBox gbxAnalogOP2;
-        private PPIGroupBoxLib.PPIGroupBox gbxAO2FailSafeEnable;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO2FailSafeCounts;
-        private System.Windows.Forms.CheckBox chkAO2FailSafeEnable;
-        private System.Windows.Forms.Label lblAO2FaiSafeCounts;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO2High;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO2Low;
-        private PPIComboBoxLib.PPIComboBox cbxAO2Type;
-        private System.Windows.Forms.Label lblAO2Type;
-        private System.Windows.Forms.Label lblAO2Low;
-        private System.Windows.Forms.Label lblAO2High;
-        private PPIGroupBoxLib.PPIGroupBox gbxAnalogOP1;
-        private PPIGroupBoxLib.PPIGroupBox gbxAO1FailSafeEnable;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO1FailSafeCounts;
-        private System.Windows.Forms.CheckBox chkAO1FailSafeEnable;
-        private System.Windows.Forms.Label lblAO1FaiSafeCounts;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO1High;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO1Low;
-        private PPIComboBoxLib.PPIComboBox cbxAO1Type;
-        private System.Windows.Forms.Label lblAO1Type;
-        private System.Windows.Forms.Label lblAO1Low;
-        private System.Windows.Forms.Label lblAO1High;
-        private System.Windows.Forms.TabPage tab_AI;
-        private System.Windows.Forms.TabControl tbc_COMS4444;
-        private PPIGroupBoxLib.PPIGroupBox gbxDeviceOperation;
-        private System.Windows.Forms.Button btnReadFromDevice;
-        private System.Windows.Forms.Button btnWriteToDevice;
-        private PPIGroupBoxLib.PPIGroupBox gbxFileOperation;
-        private System.Windows.Forms.Button btnReadFromFile;
-        private System.Windows.Forms.Button btnWriteToFile;
-        private PPIGroupBoxLib.PPIGroupBox gbxAnalogOP4;
-        private PPIGroupBoxLib.PPIGroupBox gbxAO4FailSafeEnable;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO4FailSafeCounts;
-        private System.Windows.Forms.CheckBox chkAO4FailSafeEnable;
-        private System.Windows.Forms.Label lblAO4FaiSafeCounts;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO4High;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO4Low;
-        private PPIComboBoxLib.PPIComboBox cbxAO4Type;
-        private System.Windows.Forms.Label lblAO4Type;
-        private System.Windows.Forms.Label lblAO4Low;
-        private System.Windows.Forms.Label lblAO4High;
-        private PPIGroupBoxLib.PPIGroupBox gbxAnalogOP3;
-        private PPIGroupBoxLib.PPIGroupBox gbxAO3FailSafeEnable;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO3FailSafeCounts;
-        private System.Windows.Forms.CheckBox chkAO3FailSafeEnable;
-        private System.Windows.Forms.Label lblAO3FaiSafeCounts;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO3High;
-        private PPINumericUpDownLib.PPINumericUpDown nudAO3Low;
-        private System.Windows.Forms.Label label1;
-        private PPIGroupBoxLib.PPIGroupBox gbxSavePulseTM;
-        private System.Windows.Forms.RadioButton rdbPulseTMSaveNo;
-        private System.Windows.Forms.RadioButton rdbPulseTMSaveYes;
     }
 }
