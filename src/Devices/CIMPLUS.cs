@@ -117,7 +117,6 @@ namespace Devices
         // Device members
         private AnalogInput channel;
         Parameters.Parameter ambient;
-        Parameters.Parameter versionIndex;
 
         int firmwareVersion;
 
@@ -150,7 +149,7 @@ namespace Devices
 
         public string AmbientString { get { return ambient.DataBaseValue; } }
 
-        public int VersionIndex { get { return (int)versionIndex.Value; } }
+        public int VersionIndex { get; set; }
 
 
         /// <summary>

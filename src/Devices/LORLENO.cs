@@ -127,7 +127,6 @@ namespace Devices
         private Application application;
         private LORLENODevice.AnalogInput channel;
         private Parameters.Parameter ambient;
-        private Parameters.Parameter versionIndex;
 
         private bool writeToDeviceRequest = false,
             readFromDeviceRequest = false, lastRequest = false, requestFailed = false, periodicRequest = false;
@@ -156,7 +155,7 @@ namespace Devices
         public LORLENODevice.AnalogInput Channel { get { return channel; } }
         public double Ambient { get { return ambient.Value; } }
         public string AmbientString { get { return ambient.DataBaseValue; } }
-        public int VersionIndex { get { return (int)versionIndex.Value; } }
+        public int VersionIndex { get; set; }
         public string[] InputTypes
         {
             get
