@@ -1,4 +1,3 @@
-using System.Threading;
 using Devices;
 using Xunit;
 
@@ -6,12 +5,8 @@ namespace EvveLin.Tests
 {
     public class COMSTests
     {
-        // The handler's tick walks its registered devices, and a registration during that walk ends
-        // the handler, so the device is made while the handler stands still (as the forms do).
         static COMS Make(TcpPeer peer, COMS.COMSVersion version, COMS.Application app)
         {
-            peer.Handler.Stop();
-            Thread.Sleep(100);
             var coms = new COMS(version, app, peer.Handler, 255);
             peer.Handler.Start();
             return coms;

@@ -48,6 +48,7 @@ namespace EvveLin.Tests
         {
             using (var peer = new TcpPeer())
             {
+                peer.Handler.Start();
                 peer.Slave.InputRegisters[1597] = 1071;
                 peer.Slave.InputRegisters[1598] = 7;
                 var read = Request(peer, RequestDataType.InputRegisters, 1597, 2);
@@ -79,6 +80,7 @@ namespace EvveLin.Tests
         {
             using (var peer = new TcpPeer())
             {
+                peer.Handler.Start();
                 var bad = Request(peer, RequestDataType.HoldingRegisters, 65535, 2);
                 Run(peer, bad);
                 Assert.Equal(ResponseError.EXCEPTION_ERROR, bad.Error);
@@ -98,6 +100,7 @@ namespace EvveLin.Tests
         {
             using (var peer = new TcpPeer())
             {
+                peer.Handler.Start();
                 var big = Request(peer, RequestDataType.HoldingRegisters, 0, 126);
                 Run(peer, big);
                 Assert.Equal(ResponseError.INVALID_PACKET_FORMAT, big.Error);

@@ -19,6 +19,7 @@ namespace EvveLin.Tests
                 peer.Slave.HoldingRegisters[1562] = 1234;   // channel 2 PV
                 peer.Slave.HoldingRegisters[1578] = 2;      // AL2 status, bit 1: channel 2
                 var lorleno = new LORLENO(4, LORLENO.LORLENOVersion.Universal, LORLENO.Application.Monitor, peer.Handler, 255);
+                peer.Handler.Start();
                 lorleno.ReadFromDevice();
                 Assert.True(TcpPeer.WaitFor(() => lorleno.DeviceCommState == LORLENO.CommunicationState.Over));
                 lorleno.EnablePeriodicMonitoring(1);
@@ -36,6 +37,7 @@ namespace EvveLin.Tests
                 peer.Slave.HoldingRegisters[1576] = 253;        // channel 16 PV, J type: 0.1
                 peer.Slave.HoldingRegisters[1577] = 0x8000;     // AL1 status, bit 15
                 var cimPlus = new CIMPLUS(16, 8, CIMPLUS.CIMPLUSVersion.Universal, CIMPLUS.Application.Monitor, peer.Handler, 255);
+                peer.Handler.Start();
                 cimPlus.ReadFromDevice();
                 Assert.True(TcpPeer.WaitFor(() => cimPlus.DeviceCommState == CIMPLUS.CommunicationState.Over));
                 cimPlus.EnablePeriodicMonitoring(1);
@@ -52,6 +54,7 @@ namespace EvveLin.Tests
             {
                 peer.Slave.HoldingRegisters[37] = 500;      // channel 1 range high
                 var aoms = new AOMS(4, AOMS.Application.Monitor, peer.Handler, 255);
+                peer.Handler.Start();
                 aoms.ReadFromDevice();
                 Assert.True(TcpPeer.WaitFor(() => aoms.DeviceCommState == AOMS.CommunicationState.Over));
                 Assert.Equal(500, aoms.Channel[0].AORangeHigh);

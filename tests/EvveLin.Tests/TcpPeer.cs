@@ -10,7 +10,8 @@ namespace EvveLin.Tests
     /// <summary>
     /// A Modbus peer on a loopback socket: the device stand-in's tables behind Modbus TCP framing,
     /// and a CommunicationHandler connected to it. Devices on this line use slave id 255, which
-    /// makes the handler's frames Modbus TCP.
+    /// makes the handler's frames Modbus TCP. The handler is started by the test once its devices
+    /// are made, as the forms do: a registration during the handler's tick ends the handler.
     /// </summary>
     sealed class TcpPeer : IDisposable
     {
@@ -31,7 +32,6 @@ namespace EvveLin.Tests
             server = listener.AcceptSocket();
             new Thread(Serve) { IsBackground = true }.Start();
             Handler = new CommunicationHandler(client);
-            Handler.Start();
         }
 
         private void Serve()
