@@ -17,6 +17,8 @@ namespace EvveLin.Tests
     {
         public readonly ModbusSlave Slave = new ModbusSlave();
         public readonly CommunicationHandler Handler;
+        /// <summary>The program's end of the line, for a form that makes its own handler on it (Handler then stays unstarted).</summary>
+        public Socket Client { get { return client; } }
         /// <summary>While set, requests are counted and left unanswered.</summary>
         public volatile bool Silent;
         public int Requests;
