@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
+using Xunit;
+
+namespace EvveLin.Tests
+{
+    /// <summary>
+    /// The main window as the user drives it: the version's description, and the device version
+    /// check over the virtual serial line (socat pty pair) to the device stand-in.
+    /// </summary>
+    public class MainWindowTests : IDisposable
+    {
+        readonly string pc = "/tmp/evvelin-main-" + Process.GetCurrentProcess().Id;
+        readonly Process line;
+        readonly ModbusSlave device = new ModbusSlave();
+        readonly FormMain main;
+
+        public MainWindowTests()
+        {
+            Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
+            line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + pc + "-dev");
+            Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(pc + "-dev")));
+            var end = new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            new Thread(() => DeviceStandIn.Program.Serve(device, 1, end, TextWriter.Null)) { IsBackground = true }.Start();
+            main = Open();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static FormMain Open()
+        {
+            var form = new FormMain();
+            form.Show();
+            return form;
+        }
+
+        T Get<T>(string name) where T : Control
+        {
+            return (T)main.Controls.Find(name, true)[0];
+        }
+
+        void Select(string model, string version)
+        {
+            Get<ComboBox>("cbxModel").SelectedIndex = Get<ComboBox>("cbxModel").FindStringExact(model);
+            Get<ComboBox>("cbxVersion").SelectedIndex = Get<ComboBox>("cbxVersion").FindStringExact(version);
+        }
+
+        [Fact]
+        public void EachVersionShowsItsOwnDescription()
+        {
+            Select("DOMS", "DOMS-816R (8CH)");
+            Assert.StartsWith("8 digital output channels.\n\nOutput type", Get<RichTextBox>("tbxDescription").Text);
+            Select("LORLENO Plus", "LORLENO Plus-4P");
+            Assert.StartsWith("4 RTD Pt100 input channels.\n\nPer channel", Get<RichTextBox>("tbxDescription").Text);
+        }
+
+        [Fact]
+        public void MatchingDeviceOpensTheMonitorAndClosingItShowsTheMainWindow()
+        {
+            device.InputRegisters[1597] = 1073;     // DOMS-816R (16CH)
+            Select("DOMS", "DOMS-816R (16CH)");
+            Get<RadioButton>("rdbMonitor").Checked = true;
+            Get<ComboBox>("cbxPortName").Items.Add(pc);
+            Get<ComboBox>("cbxPortName").SelectedItem = pc;
+            Get<Button>("btnNext").PerformClick();
+            Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Application.OpenForms.OfType<FormDOMS816Monitor>().Any(); }));
+            Assert.False(main.Visible);
+            Application.OpenForms.OfType<FormDOMS816Monitor>().First().Close();
+            Assert.True(main.Visible);
+        }
+
+        [Fact]
+        public void VersionCheckPassesWithTheDeviceIndexAndFailsWhenNobodyAnswers()
+        {
+            device.InputRegisters[3005] = 2012;     // SIG-351D
+            device.InputRegisters[3006] = 3;
+            var sp = new System.IO.Ports.SerialPort(pc, 9600);
+            sp.Open();
+            Get<NumericUpDown>("nudSlaveID").Value = 2;
+            var check = new DeviceVersionHandler(main, sp);
+            check.CheckDeviceCompability(3005);
+            Assert.True(TcpPeer.WaitFor(() => check.DeviceVersionStatus != DeviceVersionHandler.Status.Checking));
+            Assert.Equal(DeviceVersionHandler.Status.Failed, check.DeviceVersionStatus);
+
+            Get<NumericUpDown>("nudSlaveID").Value = 1;
+            check.CheckDeviceCompability(3005);
+            Assert.True(TcpPeer.WaitFor(() => check.DeviceVersionStatus != DeviceVersionHandler.Status.Checking));
+            Assert.Equal(DeviceVersionHandler.Status.Passed, check.DeviceVersionStatus);
+            Assert.Equal(2012, check.DeviceVersionIndex);
+            Assert.Equal(3, check.FirmwareVersionIndex);
+            sp.Close();
+        }
+
+        public void Dispose()
+        {
+            main.Dispose();
+            line.Kill();
+            File.Delete(pc);
+            File.Delete(pc + "-dev");
+        }
+    }
+}
