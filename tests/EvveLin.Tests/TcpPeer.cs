@@ -5,6 +5,10 @@ using System.Threading;
 using DeviceStandIn;
 using Modbus;
 
+// The program runs one handler at a time: handlers share ModbusHelper's frame buffer, and the
+// channel classes keep their channel counts in static fields. So test classes run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvveLin.Tests
 {
     /// <summary>
