@@ -7,6 +7,11 @@ namespace EvveLin.Tests
 {
     public class LORLENOTests
     {
+        public LORLENOTests()
+        {
+            Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
+        }
+
         static DataGridView Grid(Form form)
         {
             return (DataGridView)form.Controls.Find("dgvChannels", true)[0];
