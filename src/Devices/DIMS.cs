@@ -274,7 +274,8 @@ namespace Devices
 			readParaRequested.Clear();
 			readParaRequested.AddRange(readCoilQueue.GetRange(0, i + 1));
 			mbObject.Operation = RequestOpeartion.ReadDataValues;
-			mbObject.DataType = RequestDataType.Coils;
+			// A queue holds one kind: status bits are discrete inputs, acknowledge bits coils.
+			mbObject.DataType = readCoilQueue[0].ModbusDataType;
 			mbObject.StartAddress = (ushort)coilStartAddr;
 			mbObject.ReadQuantity = (ushort)coilsRead;
 			readCoilQueue.RemoveRange(0, i + 1);

@@ -1371,6 +1371,7 @@ namespace EvveLin
             this.gbxDO8.TabStop = false;
             this.gbxDO8.Text = " DO - 8";
             this.gbxDO8.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO8.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
             // 
             // nudPulseOffTimeDO8
             // 
@@ -1524,6 +1525,7 @@ namespace EvveLin
             this.gbxDO7.TabStop = false;
             this.gbxDO7.Text = " DO - 7";
             this.gbxDO7.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO7.Enter += new System.EventHandler(this.gbxFailSafeTime_Enter_1);
             // 
             // nudPulseOffTimeDO7
             // 
