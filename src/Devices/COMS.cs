@@ -182,7 +182,7 @@ namespace Devices
 		private int interval;
 		private bool requestInProcess;
 		private bool deviceFailed;
-		private CommunicationState deviceCommState;
+		private volatile CommunicationState deviceCommState;
 
 		public COMS(COMSVersion version, Application app, CommunicationHandler commHandler = null, byte slaveID = 1)
 		{

@@ -760,7 +760,7 @@ namespace EvveLin
             }
             if (!applnStartup)
             {
-                while(!(coms2288.DeviceCommState == COMS.CommunicationState.Success)) { };
+                while(coms2288.DeviceCommState == COMS.CommunicationState.InProgress) { };
 
                 coms2288.DisablePeriodicMonitoring();
                 // Index 0 is the AI tab and index 2 is the DI tab, in the order the pages are

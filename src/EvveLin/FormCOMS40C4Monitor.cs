@@ -573,9 +573,9 @@ namespace EvveLin
 
             if (!applnStartup)
             {
-                while (coms40C4.DeviceCommState != COMS.CommunicationState.Idle) ;
+                while (coms40C4.DeviceCommState == COMS.CommunicationState.InProgress) ;
                 coms40C4.DisablePeriodicMonitoring();
-                if (tbctrlCOMS40C4.SelectedIndex == 0 || tbctrlCOMS40C4.SelectedIndex == 2)
+                if (tbctrlCOMS40C4.SelectedIndex == 0 || tbctrlCOMS40C4.SelectedIndex == 1)
                 {
                     coms40C4.EnablePeriodicMonitoring(1);
                 }

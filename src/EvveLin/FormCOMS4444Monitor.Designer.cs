@@ -176,6 +176,7 @@ namespace EvveLin
 			// 
 			// dgvAI
 			// 
+			this.dgvAI.AllowUserToAddRows = false;
 			this.dgvAI.AllowUserToResizeColumns = false;
 			this.dgvAI.AllowUserToResizeRows = false;
 			this.dgvAI.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -508,6 +509,7 @@ namespace EvveLin
 			// 
 			// dgvDI
 			// 
+			this.dgvDI.AllowUserToAddRows = false;
 			this.dgvDI.AllowUserToResizeColumns = false;
 			this.dgvDI.AllowUserToResizeRows = false;
 			this.dgvDI.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -842,7 +842,7 @@ namespace EvveLin
 			if (!applnStartup)
 			{
 				// Wait for any ongoing read/write
-				while (this.COMS4444.DeviceCommState != Devices.COMS.CommunicationState.Idle) ;
+				while (this.COMS4444.DeviceCommState == Devices.COMS.CommunicationState.InProgress) ;
 
 				// Disable periodic read for all tabs
 				this.COMS4444.DisablePeriodicMonitoring();

@@ -74,5 +74,32 @@ namespace EvveLin.Tests
                 Assert.Equal(500, peer.Slave.HoldingRegisters[424]);
             }
         }
+
+        [Fact]
+        public void MonitorOutputsAndLatchAcknowledgesReachTheDevice()
+        {
+            using (var peer = new TcpPeer())
+            {
+                peer.Slave.HoldingRegisters[733] = 500;     // AO 2 range high
+                var m = Make(peer, COMS.COMSVersion.COMS2288, COMS.Application.Monitor);
+                Run(m, false);
+                m.DOChannel[6].OutputStatus = true;
+                m.AOChannel[1].AOPV = 321;
+                m.DIChannel[3].latchHighAcknowledge = true;
+                Run(m, true);
+                Assert.True(peer.Slave.Coils[87] && !peer.Slave.Coils[86]);
+                Assert.Equal(321, peer.Slave.HoldingRegisters[765]);
+                Assert.True(peer.Slave.Coils[68]);
+
+                peer.Slave.Coils[68] = false;               // the device takes the acknowledge
+                m.DIChannel[3].latchHighAcknowledge = true;
+                Run(m, true);
+                Assert.True(peer.Slave.Coils[68]);
+                m.DOChannel[6].OutputStatus = false;
+                Run(m, false);
+                Assert.True(m.DOChannel[6].OutputStatus);
+                Assert.Equal(321, m.AOChannel[1].AOPV);
+            }
+        }
     }
 }
