@@ -119,6 +119,7 @@ namespace EvveLin
             // 
             // dgv1
             // 
+            this.dgv1.AllowUserToAddRows = false;
             this.dgv1.AllowUserToResizeColumns = false;
             this.dgv1.AllowUserToResizeRows = false;
             this.dgv1.BorderStyle = BorderStyle.Fixed3D;
