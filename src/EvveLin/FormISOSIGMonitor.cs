@@ -564,8 +564,8 @@ namespace EvveLin
             else
             {
                 lblAICalCnts.Text = "Low Counts";
-                isoSIG.HcalCounts = 1;
                 MessageBox.Show(cbxAIGroup.SelectedItem.ToString() + " Calibration Sucessful!" + Environment.NewLine + "Select Next Type for Calibration or \nClick 'Stop Calibration' Button to Exit.", "Input Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                isoSIG.HcalCounts = 1;
             }
             UpdateOperationLabelText();
             isoSIG.WriteToDevice();
