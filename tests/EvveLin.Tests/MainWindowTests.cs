@@ -11,8 +11,9 @@ using Xunit;
 namespace EvveLin.Tests
 {
     /// <summary>
-    /// The main window as the user drives it: the version's description, and the device version
-    /// check over the virtual serial line (socat pty pair) to the device stand-in.
+    /// The main window as the user drives it: the version's description, the device version check
+    /// and the device port configuration over the virtual serial line (socat pty pair) to the
+    /// device stand-in.
     /// </summary>
     public class MainWindowTests : IDisposable
     {
@@ -39,9 +40,9 @@ namespace EvveLin.Tests
             return form;
         }
 
-        T Get<T>(string name) where T : Control
+        T Get<T>(string name, Control parent = null) where T : Control
         {
-            return (T)main.Controls.Find(name, true)[0];
+            return (T)(parent ?? main).Controls.Find(name, true)[0];
         }
 
         void Select(string model, string version)
@@ -94,6 +95,35 @@ namespace EvveLin.Tests
             Assert.Equal(2012, check.DeviceVersionIndex);
             Assert.Equal(3, check.FirmwareVersionIndex);
             sp.Close();
+        }
+
+        [Fact]
+        public void DevicePortSettingsAreReadAndNewOnesWritten()
+        {
+            device.HoldingRegisters[1] = 5;         // slave id
+            device.HoldingRegisters[2] = 3;         // 19200 bps
+            device.HoldingRegisters[3] = 1;         // Even
+            using (var dialogs = new FormDialogs())
+            {
+                Get<RadioButton>("rdbPortConfig").Checked = true;
+                Get<Button>("btnNext").PerformClick();
+                var form = Application.OpenForms.OfType<FormDeviceCommPort>().Single();
+                Get<ComboBox>("cbxPortName", form).Items.Add(pc);
+                Get<ComboBox>("cbxPortName", form).SelectedItem = pc;
+                Get<Button>("btnRead", form).PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Get<NumericUpDown>("nudSlaveID", form).Value == 5; }));
+                Assert.Equal(3, Get<ComboBox>("cbxBaudRate", form).SelectedIndex);
+                Assert.Equal(1, Get<ComboBox>("cbxParity", form).SelectedIndex);
+
+                Get<NumericUpDown>("nudSlaveID", form).Value = 7;
+                Get<ComboBox>("cbxBaudRate", form).SelectedIndex = 1;
+                Get<ComboBox>("cbxParity", form).SelectedIndex = 2;
+                Get<Button>("btnWrite", form).PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Count(t => t == "Device Update") == 2; }));
+                Assert.Equal(new ushort[] { 7, 1, 2 }, device.HoldingRegisters.Skip(1).Take(3));
+                form.Close();
+                Assert.True(main.Visible);
+            }
         }
 
         public void Dispose()
