@@ -1,3 +1,11 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
 using Devices;
 using Xunit;
 
@@ -5,6 +13,16 @@ namespace EvveLin.Tests
 {
     public class COMSTests
     {
+        public COMSTests()
+        {
+            Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
         static COMS Make(TcpPeer peer, COMS.COMSVersion version, COMS.Application app)
         {
             var coms = new COMS(version, app, peer.Handler, 255);
@@ -99,6 +117,76 @@ namespace EvveLin.Tests
                 Run(m, false);
                 Assert.True(m.DOChannel[6].OutputStatus);
                 Assert.Equal(321, m.AOChannel[1].AOPV);
+            }
+        }
+
+        [Fact]
+        public void ParameterFileComesBackAndAnotherVersionsFileIsRefused()
+        {
+            using (var dialogs = new FormDialogs { FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") })
+            {
+                var main = new FormMain();
+                main.Show();
+                var model = Find<ComboBox>(main, "cbxModel");
+                model.SelectedIndex = model.FindStringExact("COMS");
+                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 1;           // COMS-2288
+                var saved = new FormCOMS2288Parameters(main, false, null);
+                saved.Show();
+                Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Focus();         // entering a group marks the values edited
+                Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Value = 12.5m;
+                Find<Button>(saved, "btnWriteToFile").PerformClick();
+
+                var loaded = new FormCOMS2288Parameters(main, false, null);
+                loaded.Show();
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(12.5m, Find<NumericUpDown>(loaded, "nudZeroOffsetIP2").Value);
+
+                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 0;           // COMS-40C4
+                var other = new FormCOMS40C4Parameters(main, false, null);
+                other.Show();
+                Find<Button>(other, "btnReadFromFile").PerformClick();
+                Assert.Equal(new[] { "File Write", "File Read", "File Type Error" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
+
+                saved.Close();
+                loaded.Close();
+                other.Close();
+                main.Dispose();
+                File.Delete(dialogs.FileName);
+            }
+        }
+
+        [Fact]
+        public void MonitorShowsTheLastChannelAndPollsOnItsDITab()
+        {
+            string pc = "/tmp/evvelin-coms-" + Process.GetCurrentProcess().Id;
+            var line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + pc + "-dev");
+            var main = new FormMain();
+            FormCOMS40C4Monitor monitor = null;
+            try
+            {
+                Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(pc + "-dev")));
+                var device = new ModbusSlave();
+                device.HoldingRegisters[203] = 65000;   // AI 4 PV: -53.6
+                var log = new StringWriter();
+                var end = new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                new Thread(() => DeviceStandIn.Program.Serve(device, 1, end, TextWriter.Synchronized(log))) { IsBackground = true }.Start();
+                var sp = new SerialPort(pc, 9600, Parity.Even);
+                sp.Open();
+                monitor = new FormCOMS40C4Monitor(main, sp);
+                monitor.Show();
+                var ai = Find<DataGridView>(monitor, "dgvAI");
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return "-53.6".Equals(ai[1, 3].Value); }));
+                Find<TabControl>(monitor, "tbctrlCOMS40C4").SelectedIndex = 1;   // digital inputs
+                int polls = log.ToString().Length;
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return log.ToString().IndexOf("FC01 at 1 ", polls) >= 0; }));
+            }
+            finally
+            {
+                monitor?.Close();
+                main.Dispose();
+                line.Kill();
+                File.Delete(pc);
+                File.Delete(pc + "-dev");
             }
         }
     }
