@@ -81,6 +81,7 @@ namespace EvveLin
             // 
             // dgv1
             // 
+            this.dgv1.AllowUserToAddRows = false;
             this.dgv1.AllowUserToResizeColumns = false;
             this.dgv1.AllowUserToResizeRows = false;
             this.dgv1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -1,23 +1,29 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Devices;
 using Xunit;
 
 namespace EvveLin.Tests
 {
     /// <summary>
-    /// Runs its classes one test at a time, apart from all others: ModbusHelper builds every frame
-    /// in one shared buffer, so handlers of tests running in parallel garble each other's frames.
+    /// The DIMS device class as its parameter and monitor forms drive it, and the parameter form's
+    /// files.
     /// </summary>
-    [CollectionDefinition("Device line", DisableParallelization = true)]
-    public class DeviceLine
-    {
-    }
-
-    /// <summary>
-    /// The DIMS device class as its parameter and monitor forms drive it.
-    /// </summary>
-    [Collection("Device line")]
     public class DIMSTests
     {
+        /// <summary>FormMain's control libraries come from the program's embedded resources.</summary>
+        public DIMSTests()
+        {
+            Costura.AssemblyLoader.Attach(true);
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
         static void Done(DIMS dims)
         {
             Assert.True(TcpPeer.WaitFor(() => dims.DeviceCommState != DIMS.CommunicationState.InProgress));
@@ -75,6 +81,41 @@ namespace EvveLin.Tests
                 Done(dims);
                 Assert.True(peer.Slave.Coils[141]);
                 Assert.False(peer.Slave.Coils[125]);
+            }
+        }
+
+        [Fact]
+        public void ParameterFileComesBackAndAnotherVersionsFileIsRefused()
+        {
+            using (var dialogs = new FormDialogs { FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") })
+            {
+                var main = new FormMain();
+                main.Show();
+                var model = Find<ComboBox>(main, "cbxModel");
+                model.SelectedIndex = model.FindStringExact("DIMS");
+                var version = Find<ComboBox>(main, "cbxVersion");
+                version.SelectedIndex = 2;                                      // DIMS-816R (8CH)
+                var saved = new FormDIMSParameters(main, false);
+                saved.Show();
+                saved.ActiveControl = Find<NumericUpDown>(saved, "nudDebouncingTimedi3");  // entering a channel group marks the values edited
+                Find<NumericUpDown>(saved, "nudDebouncingTimedi3").Value = 250;
+                Find<ComboBox>(saved, "cbxDIType").SelectedIndex = 1;           // wet contact
+                Find<Button>(saved, "btnWriteToFile").PerformClick();
+
+                var loaded = new FormDIMSParameters(main, false);
+                loaded.Show();
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(250, Find<NumericUpDown>(loaded, "nudDebouncingTimedi3").Value);
+                Assert.Equal(1, Find<ComboBox>(loaded, "cbxDIType").SelectedIndex);
+
+                version.SelectedIndex = 0;                                      // DIMS-8
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
+
+                saved.Close();
+                loaded.Close();
+                main.Dispose();
+                File.Delete(dialogs.FileName);
             }
         }
     }

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Devices;
 using Xunit;
@@ -5,10 +8,9 @@ using Xunit;
 namespace EvveLin.Tests
 {
     /// <summary>
-    /// The DOMS-12 and DOMS-816R device classes as their parameter and monitor forms drive them
-    /// (one class: both share the DOMSDevice channel count), and the DOMS-816R parameter form.
+    /// The DOMS-12 and DOMS-816R device classes as their parameter and monitor forms drive them, and
+    /// their parameter forms' files (one class: both share the DOMSDevice channel count).
     /// </summary>
-    [Collection("Device line")]
     public class DOMSTests
     {
         /// <summary>FormMain's control libraries come from the program's embedded resources.</summary>
@@ -17,7 +19,12 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);
         }
 
-        static void Done(System.Func<bool> inProgress)
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        static void Done(Func<bool> inProgress)
         {
             Assert.True(TcpPeer.WaitFor(() => !inProgress()));
         }
@@ -120,27 +127,73 @@ namespace EvveLin.Tests
         }
 
         [Fact]
-        public void Doms816EditOnTheLastChannelOfTheSecondScreenIsKept()
+        public void Doms12ParameterFileComesBackAndAnotherVersionsFileIsRefused()
         {
-            var main = new FormMain();
-            main.Show();
-            var model = (ComboBox)main.Controls.Find("cbxModel", true)[0];
-            model.SelectedIndex = model.FindStringExact("DOMS");
-            ((ComboBox)main.Controls.Find("cbxVersion", true)[0]).SelectedIndex = 2;    // DOMS-816R (16CH)
-            var form = new FormDOMS816Parameters(main, false, null);
-            form.Show();
-            var next = (Button)form.Controls.Find("btnNext", true)[0];
-            var onTime = (NumericUpDown)form.Controls.Find("nudPulseOnTimeDO8", true)[0];
+            using (var dialogs = new FormDialogs { FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") })
+            {
+                var main = new FormMain();
+                main.Show();
+                var model = Find<ComboBox>(main, "cbxModel");
+                model.SelectedIndex = model.FindStringExact("DOMS");
+                var version = Find<ComboBox>(main, "cbxVersion");
+                version.SelectedIndex = 0;                                      // DOMS-12
+                var saved = new FormDOMSParameters(main, false);
+                saved.Show();
+                saved.ActiveControl = Find<ComboBox>(saved, "cbxDO2Type");      // entering a channel group marks the values edited
+                Find<ComboBox>(saved, "cbxDO2Type").SelectedIndex = 2;
+                Find<NumericUpDown>(saved, "nudPulseOnTimeDO2").Value = 25;
+                Find<Button>(saved, "btnWriteToFile").PerformClick();
 
-            next.PerformClick();                            // DO-9 .. DO-16
-            form.ActiveControl = onTime;
-            onTime.Value = 999;                             // DO-16
-            ((Button)form.Controls.Find("btnPrevious", true)[0]).PerformClick();
-            next.PerformClick();
-            Assert.Equal(999, onTime.Value);
+                var loaded = new FormDOMSParameters(main, false);
+                loaded.Show();
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(2, Find<ComboBox>(loaded, "cbxDO2Type").SelectedIndex);
+                Assert.Equal(25, Find<NumericUpDown>(loaded, "nudPulseOnTimeDO2").Value);
 
-            form.Close();
-            main.Dispose();
+                version.SelectedIndex = 1;                                      // DOMS-816R (8CH)
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
+
+                saved.Close();
+                loaded.Close();
+                main.Dispose();
+                File.Delete(dialogs.FileName);
+            }
+        }
+
+        [Fact]
+        public void Doms816ParameterFileKeepsTheSixteenthChannelAndAnotherVersionsFileIsRefused()
+        {
+            using (var dialogs = new FormDialogs { FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") })
+            {
+                var main = new FormMain();
+                main.Show();
+                var model = Find<ComboBox>(main, "cbxModel");
+                model.SelectedIndex = model.FindStringExact("DOMS");
+                var version = Find<ComboBox>(main, "cbxVersion");
+                version.SelectedIndex = 2;                                      // DOMS-816R (16CH)
+                var saved = new FormDOMS816Parameters(main, false);
+                saved.Show();
+                Find<Button>(saved, "btnNext").PerformClick();                  // DO-9 .. DO-16
+                saved.ActiveControl = Find<NumericUpDown>(saved, "nudPulseOnTimeDO8");
+                Find<NumericUpDown>(saved, "nudPulseOnTimeDO8").Value = 999;    // DO-16
+                Find<Button>(saved, "btnWriteToFile").PerformClick();
+
+                var loaded = new FormDOMS816Parameters(main, false);
+                loaded.Show();
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Find<Button>(loaded, "btnNext").PerformClick();
+                Assert.Equal(999, Find<NumericUpDown>(loaded, "nudPulseOnTimeDO8").Value);
+
+                version.SelectedIndex = 1;                                      // DOMS-816R (8CH)
+                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
+
+                saved.Close();
+                loaded.Close();
+                main.Dispose();
+                File.Delete(dialogs.FileName);
+            }
         }
     }
 }
