@@ -92,12 +92,11 @@ namespace Devices
 		}
 
 		/// <summary>
-		/// Idle and Success are one state: nothing in progress, the last read or write done.
+		/// Idle: nothing in progress, the last read or write done.
 		/// </summary>
 		public enum CommunicationState
 		{
 			Idle = 0,
-			Success = 0,
 			InProgress = 1,
 			Failed = 2
 		}

@@ -197,7 +197,7 @@ namespace Devices
         
         bool deviceFailed;
         
-        CommunicationState deviceCommState;
+        volatile CommunicationState deviceCommState;
         #endregion
 
         #region Firmware Commands

@@ -119,13 +119,13 @@ namespace EvveLin
             isoSIG = new ISOSIG(this.chanCounts, version, ISOSIG.Application.Monitor, commHandler, (byte)this.parent.DeviceID);
             commHandler.Start();
             isoSIG.ReadFromDevice();
-            // MasterLock is tested next, so this waits for the read to reach Completed first.
-            while (isoSIG.DeviceCommState != ISOSIG.CommunicationState.Over) { }
+            // MasterLock is tested next, so this waits while the read is in progress.
+            while (isoSIG.DeviceCommState == ISOSIG.CommunicationState.InProgress) { }
             if (isoSIG.MasterLock != 1)
             {
                 isoSIG.MasterLock = 999;
                 isoSIG.WriteToDevice();
-                while (isoSIG.DeviceCommState != ISOSIG.CommunicationState.Over) { }
+                while (isoSIG.DeviceCommState == ISOSIG.CommunicationState.InProgress) { }
             }
 
             // The option index is read in BtnStartCal_Click and BtnFactRegain_Click as 0 input, 1
@@ -554,7 +554,7 @@ namespace EvveLin
         private void BtnAICalCntsSave_Click(object sender, EventArgs e)
         {
             // Before writing, let the communication settle.
-            while (isoSIG.DeviceCommState != ISOSIG.CommunicationState.Over) { }
+            while (isoSIG.DeviceCommState == ISOSIG.CommunicationState.InProgress) { }
             if (lblAICalCnts.Text == "Low Counts")
             {
                 lblAICalCnts.Text = "High Counts";
@@ -618,12 +618,12 @@ namespace EvveLin
             UpdateOperationLabelText();
 
             // Make sure that communication is completed before disabling monitoring mode
-            while (isoSIG.DeviceCommState != ISOSIG.CommunicationState.Over) { }
+            while (isoSIG.DeviceCommState == ISOSIG.CommunicationState.InProgress) { }
             isoSIG.WriteToDevice();
 
             // Monitoring stays paused while the up-down window is switched and is resumed at the
             // end of this method.
-            while (isoSIG.DeviceCommState != ISOSIG.CommunicationState.Over) { }
+            while (isoSIG.DeviceCommState == ISOSIG.CommunicationState.InProgress) { }
             isoSIG.DisablePeriodicMonitoring();
 
             // The label was already flipped above, so "High Counts" here means the next step is

@@ -34,7 +34,7 @@ namespace EvveLin.Tests
         {
             if (write) coms.WriteToDevice(); else coms.ReadFromDevice();
             Assert.True(TcpPeer.WaitFor(() => coms.DeviceCommState != COMS.CommunicationState.InProgress));
-            Assert.Equal(COMS.CommunicationState.Success, coms.DeviceCommState);
+            Assert.Equal(COMS.CommunicationState.Idle, coms.DeviceCommState);
         }
 
         [Fact]
