@@ -14,11 +14,6 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void ParameterFileComesBackAndAnotherVersionsFileIsRefused()
         {
@@ -26,25 +21,25 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("AOMS");
-                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 0;           // AOMS-4U
+                FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = 0;           // AOMS-4U
                 var saved = new FormAOMSParameters(main, false);
                 saved.Show();
-                Find<NumericUpDown>(saved, "nudAO1High").Focus();              // entering a channel group marks the values edited
-                Find<NumericUpDown>(saved, "nudAO1High").Value = 500;
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                FormDialogs.Find<NumericUpDown>(saved, "nudAO1High").Focus();              // entering a channel group marks the values edited
+                FormDialogs.Find<NumericUpDown>(saved, "nudAO1High").Value = 500;
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormAOMSParameters(main, false);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(500, Find<NumericUpDown>(loaded, "nudAO1High").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(500, FormDialogs.Find<NumericUpDown>(loaded, "nudAO1High").Value);
 
-                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 1;           // AOMS-8U
+                FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = 1;           // AOMS-8U
                 var other = new FormAOMSParameters(main, false);
                 other.Show();
-                Find<Button>(other, "btnReadFromFile").PerformClick();
-                Assert.Equal(1000, Find<NumericUpDown>(other, "nudAO1High").Value);
+                FormDialogs.Find<Button>(other, "btnReadFromFile").PerformClick();
+                Assert.Equal(1000, FormDialogs.Find<NumericUpDown>(other, "nudAO1High").Value);
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();

@@ -18,11 +18,6 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         static COMS Make(TcpPeer peer, COMS.COMSVersion version, COMS.Application app)
         {
             var coms = new COMS(version, app, peer.Handler, 255);
@@ -127,24 +122,24 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("COMS");
-                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 1;           // COMS-2288
+                FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = 1;           // COMS-2288
                 var saved = new FormCOMS2288Parameters(main, false, null);
                 saved.Show();
-                Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Focus();         // entering a group marks the values edited
-                Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Value = 12.5m;
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                FormDialogs.Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Focus();         // entering a group marks the values edited
+                FormDialogs.Find<NumericUpDown>(saved, "nudZeroOffsetIP2").Value = 12.5m;
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormCOMS2288Parameters(main, false, null);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(12.5m, Find<NumericUpDown>(loaded, "nudZeroOffsetIP2").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(12.5m, FormDialogs.Find<NumericUpDown>(loaded, "nudZeroOffsetIP2").Value);
 
-                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 0;           // COMS-40C4
+                FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = 0;           // COMS-40C4
                 var other = new FormCOMS40C4Parameters(main, false, null);
                 other.Show();
-                Find<Button>(other, "btnReadFromFile").PerformClick();
+                FormDialogs.Find<Button>(other, "btnReadFromFile").PerformClick();
                 Assert.Equal(new[] { "File Write", "File Read", "File Type Error" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();
@@ -174,9 +169,9 @@ namespace EvveLin.Tests
                 sp.Open();
                 monitor = new FormCOMS40C4Monitor(main, sp);
                 monitor.Show();
-                var ai = Find<DataGridView>(monitor, "dgvAI");
+                var ai = FormDialogs.Find<DataGridView>(monitor, "dgvAI");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return "-53.6".Equals(ai[1, 3].Value); }));
-                Find<TabControl>(monitor, "tbctrlCOMS40C4").SelectedIndex = 1;   // digital inputs
+                FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS40C4").SelectedIndex = 1;   // digital inputs
                 int polls = log.ToString().Length;
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return log.ToString().IndexOf("FC01 at 1 ", polls) >= 0; }));
             }

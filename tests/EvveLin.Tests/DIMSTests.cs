@@ -19,11 +19,6 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         static void Done(DIMS dims)
         {
             Assert.True(TcpPeer.WaitFor(() => dims.DeviceCommState != DIMS.CommunicationState.InProgress));
@@ -91,25 +86,25 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("DIMS");
-                var version = Find<ComboBox>(main, "cbxVersion");
+                var version = FormDialogs.Find<ComboBox>(main, "cbxVersion");
                 version.SelectedIndex = 2;                                      // DIMS-816R (8CH)
                 var saved = new FormDIMSParameters(main, false);
                 saved.Show();
-                saved.ActiveControl = Find<NumericUpDown>(saved, "nudDebouncingTimedi3");  // entering a channel group marks the values edited
-                Find<NumericUpDown>(saved, "nudDebouncingTimedi3").Value = 250;
-                Find<ComboBox>(saved, "cbxDIType").SelectedIndex = 1;           // wet contact
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                saved.ActiveControl = FormDialogs.Find<NumericUpDown>(saved, "nudDebouncingTimedi3");  // entering a channel group marks the values edited
+                FormDialogs.Find<NumericUpDown>(saved, "nudDebouncingTimedi3").Value = 250;
+                FormDialogs.Find<ComboBox>(saved, "cbxDIType").SelectedIndex = 1;           // wet contact
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormDIMSParameters(main, false);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(250, Find<NumericUpDown>(loaded, "nudDebouncingTimedi3").Value);
-                Assert.Equal(1, Find<ComboBox>(loaded, "cbxDIType").SelectedIndex);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(250, FormDialogs.Find<NumericUpDown>(loaded, "nudDebouncingTimedi3").Value);
+                Assert.Equal(1, FormDialogs.Find<ComboBox>(loaded, "cbxDIType").SelectedIndex);
 
                 version.SelectedIndex = 0;                                      // DIMS-8
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();

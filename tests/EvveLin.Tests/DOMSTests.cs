@@ -19,11 +19,6 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         static void Done(Func<bool> inProgress)
         {
             Assert.True(TcpPeer.WaitFor(() => !inProgress()));
@@ -133,25 +128,25 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("DOMS");
-                var version = Find<ComboBox>(main, "cbxVersion");
+                var version = FormDialogs.Find<ComboBox>(main, "cbxVersion");
                 version.SelectedIndex = 0;                                      // DOMS-12
                 var saved = new FormDOMSParameters(main, false);
                 saved.Show();
-                saved.ActiveControl = Find<ComboBox>(saved, "cbxDO2Type");      // entering a channel group marks the values edited
-                Find<ComboBox>(saved, "cbxDO2Type").SelectedIndex = 2;
-                Find<NumericUpDown>(saved, "nudPulseOnTimeDO2").Value = 25;
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                saved.ActiveControl = FormDialogs.Find<ComboBox>(saved, "cbxDO2Type");      // entering a channel group marks the values edited
+                FormDialogs.Find<ComboBox>(saved, "cbxDO2Type").SelectedIndex = 2;
+                FormDialogs.Find<NumericUpDown>(saved, "nudPulseOnTimeDO2").Value = 25;
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormDOMSParameters(main, false);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(2, Find<ComboBox>(loaded, "cbxDO2Type").SelectedIndex);
-                Assert.Equal(25, Find<NumericUpDown>(loaded, "nudPulseOnTimeDO2").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(2, FormDialogs.Find<ComboBox>(loaded, "cbxDO2Type").SelectedIndex);
+                Assert.Equal(25, FormDialogs.Find<NumericUpDown>(loaded, "nudPulseOnTimeDO2").Value);
 
                 version.SelectedIndex = 1;                                      // DOMS-816R (8CH)
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();
@@ -168,25 +163,25 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("DOMS");
-                var version = Find<ComboBox>(main, "cbxVersion");
+                var version = FormDialogs.Find<ComboBox>(main, "cbxVersion");
                 version.SelectedIndex = 2;                                      // DOMS-816R (16CH)
                 var saved = new FormDOMS816Parameters(main, false);
                 saved.Show();
-                Find<Button>(saved, "btnNext").PerformClick();                  // DO-9 .. DO-16
-                saved.ActiveControl = Find<NumericUpDown>(saved, "nudPulseOnTimeDO8");
-                Find<NumericUpDown>(saved, "nudPulseOnTimeDO8").Value = 999;    // DO-16
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                FormDialogs.Find<Button>(saved, "btnNext").PerformClick();                  // DO-9 .. DO-16
+                saved.ActiveControl = FormDialogs.Find<NumericUpDown>(saved, "nudPulseOnTimeDO8");
+                FormDialogs.Find<NumericUpDown>(saved, "nudPulseOnTimeDO8").Value = 999;    // DO-16
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormDOMS816Parameters(main, false);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Find<Button>(loaded, "btnNext").PerformClick();
-                Assert.Equal(999, Find<NumericUpDown>(loaded, "nudPulseOnTimeDO8").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                FormDialogs.Find<Button>(loaded, "btnNext").PerformClick();
+                Assert.Equal(999, FormDialogs.Find<NumericUpDown>(loaded, "nudPulseOnTimeDO8").Value);
 
                 version.SelectedIndex = 1;                                      // DOMS-816R (8CH)
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();

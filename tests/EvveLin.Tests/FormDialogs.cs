@@ -17,6 +17,11 @@ namespace EvveLin.Tests
         public string FileName;
         private readonly Timer timer = new Timer { Interval = 50 };
 
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
         public FormDialogs()
         {
             timer.Tick += delegate

@@ -18,11 +18,6 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         static ISOSIG Make(TcpPeer peer, ISOSIG.ISOSIGVersion version, ISOSIG.Application app)
         {
             var sig = new ISOSIG(1, version, app, peer.Handler, 255);
@@ -44,26 +39,26 @@ namespace EvveLin.Tests
             {
                 var main = new FormMain();
                 main.Show();
-                var model = Find<ComboBox>(main, "cbxModel");
+                var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
                 model.SelectedIndex = model.FindStringExact("SIG");
-                var version = Find<ComboBox>(main, "cbxVersion");
+                var version = FormDialogs.Find<ComboBox>(main, "cbxVersion");
                 version.SelectedIndex = 2;                                      // SIG-352D
                 var saved = new FormISOSIGParameters(main, false);
                 saved.Show();
-                Find<NumericUpDown>(saved, "nudFilter").Focus();                // entering a group marks the settings edited
-                Find<NumericUpDown>(saved, "nudFilter").Value = 5.5m;
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                FormDialogs.Find<NumericUpDown>(saved, "nudFilter").Focus();                // entering a group marks the settings edited
+                FormDialogs.Find<NumericUpDown>(saved, "nudFilter").Value = 5.5m;
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormISOSIGParameters(main, false);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(5.5m, Find<NumericUpDown>(loaded, "nudFilter").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(5.5m, FormDialogs.Find<NumericUpDown>(loaded, "nudFilter").Value);
 
                 version.SelectedIndex = 4;                                      // SIG-352T
                 var other = new FormISOSIGParameters(main, false);
                 other.Show();
-                Find<Button>(other, "btnReadFromFile").PerformClick();
-                Assert.Equal(2.0m, Find<NumericUpDown>(other, "nudFilter").Value);
+                FormDialogs.Find<Button>(other, "btnReadFromFile").PerformClick();
+                Assert.Equal(2.0m, FormDialogs.Find<NumericUpDown>(other, "nudFilter").Value);
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();

@@ -17,18 +17,13 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         static FormMain MainWith(int version)
         {
             var main = new FormMain();
             main.Show();
-            var model = Find<ComboBox>(main, "cbxModel");
+            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
             model.SelectedIndex = model.FindStringExact("LORLENO Plus");
-            Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
+            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
             return main;
         }
 
@@ -40,20 +35,20 @@ namespace EvveLin.Tests
                 var main = MainWith(0);                                         // LORLENO Plus-4U
                 var saved = new FormLORLENOPlusParameters(main, false, (SerialPort)null);
                 saved.Show();
-                Find<NumericUpDown>(saved, "nudRangeHigh").Focus();            // entering a group marks the channel edited
-                Find<NumericUpDown>(saved, "nudRangeHigh").Value = 500;
-                Find<Button>(saved, "btnWriteToFile").PerformClick();
+                FormDialogs.Find<NumericUpDown>(saved, "nudRangeHigh").Focus();            // entering a group marks the channel edited
+                FormDialogs.Find<NumericUpDown>(saved, "nudRangeHigh").Value = 500;
+                FormDialogs.Find<Button>(saved, "btnWriteToFile").PerformClick();
 
                 var loaded = new FormLORLENOPlusParameters(main, false, (SerialPort)null);
                 loaded.Show();
-                Find<Button>(loaded, "btnReadFromFile").PerformClick();
-                Assert.Equal(500, Find<NumericUpDown>(loaded, "nudRangeHigh").Value);
+                FormDialogs.Find<Button>(loaded, "btnReadFromFile").PerformClick();
+                Assert.Equal(500, FormDialogs.Find<NumericUpDown>(loaded, "nudRangeHigh").Value);
 
-                Find<ComboBox>(main, "cbxVersion").SelectedIndex = 4;           // LORLENO Plus-8U
+                FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = 4;           // LORLENO Plus-8U
                 var other = new FormLORLENOPlusParameters(main, false, (SerialPort)null);
                 other.Show();
-                Find<Button>(other, "btnReadFromFile").PerformClick();
-                Assert.Equal(1000, Find<NumericUpDown>(other, "nudRangeHigh").Value);
+                FormDialogs.Find<Button>(other, "btnReadFromFile").PerformClick();
+                Assert.Equal(1000, FormDialogs.Find<NumericUpDown>(other, "nudRangeHigh").Value);
                 Assert.Equal(new[] { "File Write", "File Read", "Versions Mismatch" }, dialogs.Titles.Where(t => t != "Default Parameter Values"));
 
                 saved.Close();
@@ -104,7 +99,7 @@ namespace EvveLin.Tests
                 var main = MainWith(0);
                 var monitor = new FormLORLENOPlusMonitor(main, peer.Client);
                 monitor.Show();
-                var grid = Find<DataGridView>(monitor, "dgv1");
+                var grid = FormDialogs.Find<DataGridView>(monitor, "dgv1");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return "Sensor Open".Equals(grid[1, 3].Value); }));
                 Assert.Equal("12.34", grid[1, 1].Value);
                 Assert.Equal("Chan-4", grid[0, 3].Value);
