@@ -169,7 +169,7 @@ namespace EvveLin
                     }
 
                     // The timer is stopped before the modal box so no further tick can run while
-                    // the message is shown.
+                    // the message is shown; it restarts after OK.
                     periodicTimer.Stop();
                     MessageBox.Show(
                         content.ToString(),
@@ -177,6 +177,8 @@ namespace EvveLin
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error
                         );
+
+                    periodicTimer.Start();
                 }
             }
             else

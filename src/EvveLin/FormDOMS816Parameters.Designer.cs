@@ -1304,7 +1304,7 @@ namespace EvveLin
             // 
             this.nudFailSafeTime.Location = new System.Drawing.Point(28, 34);
             this.nudFailSafeTime.Maximum = new decimal(new int[] {
-            30000,
+            300,
             0,
             0,
             0});

@@ -87,10 +87,11 @@ namespace EvveLin
                         msgToDisplay.AppendLine("2. Device not connected or Communication-Link broken.");
                     }
                     else msgToDisplay.AppendLine("Noisy or Loose Communication Link");
-                    // The timer is stopped before the modal box so ticks do not stack more boxes.
-                    // It is not restarted here, so polling stays stopped after this failure.
+                    // The timer is stopped before the modal box so ticks do not stack more boxes,
+                    // and restarts after OK so that a later read is shown.
                     periodicTimer.Stop();
                     MessageBox.Show(msgToDisplay.ToString(), "Communication Failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    periodicTimer.Start();
                 }
                 return;
             }

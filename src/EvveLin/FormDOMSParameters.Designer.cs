@@ -1138,7 +1138,7 @@ namespace EvveLin
             // nudFailSafeTime
             // 
             this.nudFailSafeTime.Location = new System.Drawing.Point(28, 34);
-            this.nudFailSafeTime.Maximum = new decimal(new int[] { 30000, 0, 0, 0 });
+            this.nudFailSafeTime.Maximum = new decimal(new int[] { 300, 0, 0, 0 });
             this.nudFailSafeTime.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudFailSafeTime.Name = "nudFailSafeTime";
             this.nudFailSafeTime.Size = new System.Drawing.Size(98, 20);

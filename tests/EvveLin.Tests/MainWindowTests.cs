@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,15 +12,16 @@ using Xunit;
 namespace EvveLin.Tests
 {
     /// <summary>
-    /// The main window as the user drives it: the version's description, the device version check
-    /// and the device port configuration over the virtual serial line (socat pty pair) to the
-    /// device stand-in.
+    /// The main window as the user drives it: the version's description, the user manual, the
+    /// device version check and the device port configuration over the virtual serial line (socat
+    /// pty pair) to the device stand-in, which can be unplugged.
     /// </summary>
     public class MainWindowTests : IDisposable
     {
         readonly string pc = "/tmp/evvelin-main-" + Process.GetCurrentProcess().Id;
         readonly Process line;
         readonly ModbusSlave device = new ModbusSlave();
+        readonly Plug plug;
         readonly FormMain main;
 
         public MainWindowTests()
@@ -27,8 +29,8 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
             line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + pc + "-dev");
             Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(pc + "-dev")));
-            var end = new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            new Thread(() => DeviceStandIn.Program.Serve(device, 1, end, TextWriter.Null)) { IsBackground = true }.Start();
+            plug = new Plug(new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1));
+            new Thread(() => DeviceStandIn.Program.Serve(device, 1, plug, TextWriter.Null)) { IsBackground = true }.Start();
             main = Open();
         }
 
@@ -58,6 +60,16 @@ namespace EvveLin.Tests
             Assert.StartsWith("8 digital output channels.\n\nOutput type", Get<RichTextBox>("tbxDescription").Text);
             Select("LORLENO Plus", "LORLENO Plus-4P");
             Assert.StartsWith("4 RTD Pt100 input channels.\n\nPer channel", Get<RichTextBox>("tbxDescription").Text);
+        }
+
+        [Fact]
+        public void UserManualOfTheSelectedModelIsWrittenAndHandedOn()
+        {
+            string manual = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "UserManuals", "CIMPlus.pdf");
+            File.Delete(manual);
+            Select("CIM Plus", "CIM Plus-8");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>("lblClickHere"), new object[] { EventArgs.Empty });
+            Assert.Equal(CalibrationTool.Properties.Resources.CIM_Plus_8_16, File.ReadAllBytes(manual));
         }
 
         [Fact]
@@ -98,6 +110,30 @@ namespace EvveLin.Tests
         }
 
         [Fact]
+        public void DomsMonitorShowsTheDeviceAgainAfterAFailedRead()
+        {
+            device.InputRegisters[1597] = 1071;     // DOMS-12
+            device.Coils[2] = true;                 // DO-2 on
+            using (var dialogs = new FormDialogs())
+            {
+                Select("DOMS", "DOMS-12");
+                Get<RadioButton>("rdbMonitor").Checked = true;
+                Get<ComboBox>("cbxPortName").Items.Add(pc);
+                Get<ComboBox>("cbxPortName").SelectedItem = pc;
+                Get<Button>("btnNext").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Application.OpenForms.OfType<FormDOMSMonitor>().Any(); }));
+                var monitor = Application.OpenForms.OfType<FormDOMSMonitor>().First();
+                plug.Pulled = true;
+                Get<Button>("btnReadFromDevice", monitor).PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Communication Failure"); }));
+                plug.Pulled = false;
+                Get<Button>("btnReadFromDevice", monitor).PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Get<RadioButton>("rdbDO2On", monitor).Checked; }));
+                monitor.Close();
+            }
+        }
+
+        [Fact]
         public void DevicePortSettingsAreReadAndNewOnesWritten()
         {
             device.HoldingRegisters[1] = 5;         // slave id
@@ -133,5 +169,34 @@ namespace EvveLin.Tests
             File.Delete(pc);
             File.Delete(pc + "-dev");
         }
+    }
+
+    /// <summary>The device's end of the line; while pulled, what the program sends is lost.</summary>
+    sealed class Plug : Stream
+    {
+        public volatile bool Pulled;
+        private readonly Stream line;
+
+        public Plug(Stream line)
+        {
+            this.line = line;
+        }
+
+        public override int Read(byte[] buffer, int offset, int count)
+        {
+            int n;
+            while ((n = line.Read(buffer, offset, count)) > 0 && Pulled) { }
+            return n;
+        }
+
+        public override void Write(byte[] buffer, int offset, int count) { line.Write(buffer, offset, count); }
+        public override void Flush() { line.Flush(); }
+        public override bool CanRead { get { return true; } }
+        public override bool CanSeek { get { return false; } }
+        public override bool CanWrite { get { return true; } }
+        public override long Length { get { throw new NotSupportedException(); } }
+        public override long Position { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
+        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
+        public override void SetLength(long value) { throw new NotSupportedException(); }
     }
 }
