@@ -396,7 +396,7 @@ namespace EvveLin
             }
             else if (tbctrlCOMS2288.SelectedTab == tab_AO)
             {
-                if (coms2288.DeviceCommState == COMS.CommunicationState.Idle && readingConfigParameters)
+                if (coms2288.DeviceCommState == COMS.CommunicationState.Idle && readConfigPara)
                 {
                     nudAO1PV.Value = (decimal)coms2288.AOChannel[0].AOPV;
                     nudAO2PV.Value = (decimal)coms2288.AOChannel[1].AOPV;

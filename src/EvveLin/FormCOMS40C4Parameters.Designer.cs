@@ -286,6 +286,7 @@ namespace EvveLin
             0,
             0,
             0});
+            this.nudFailSafeTime.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // gbxDO4
             // 
@@ -304,6 +305,7 @@ namespace EvveLin
             this.gbxDO4.TabStop = false;
             this.gbxDO4.Text = " DO - 4";
             this.gbxDO4.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO4.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO4
             // 
@@ -468,6 +470,7 @@ namespace EvveLin
             this.gbxDO3.TabStop = false;
             this.gbxDO3.Text = " DO - 3";
             this.gbxDO3.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO3.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO3
             // 
@@ -621,6 +624,7 @@ namespace EvveLin
             this.gbxDO2.TabStop = false;
             this.gbxDO2.Text = " DO - 2";
             this.gbxDO2.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO2.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO2
             // 
@@ -774,6 +778,7 @@ namespace EvveLin
             this.gbxDO1.TabStop = false;
             this.gbxDO1.Text = " DO - 1";
             this.gbxDO1.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO1.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO1
             // 
@@ -945,6 +950,7 @@ namespace EvveLin
             this.gbxDI9.TabStop = false;
             this.gbxDI9.Text = " DI - 9";
             this.gbxDI9.TextColor = System.Drawing.Color.Blue;
+            this.gbxDI9.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudDebouncingTimedi9
             // 
@@ -993,6 +999,7 @@ namespace EvveLin
             this.gbxDIType.TabStop = false;
             this.gbxDIType.Text = " DI-Type";
             this.gbxDIType.TextColor = System.Drawing.Color.Blue;
+            this.gbxDIType.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDIType
             // 
@@ -1024,6 +1031,7 @@ namespace EvveLin
             this.gbxDI12.TabStop = false;
             this.gbxDI12.Text = " DI - 12";
             this.gbxDI12.TextColor = System.Drawing.Color.Blue;
+            this.gbxDI12.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDebounicingTimedi12
             // 
@@ -1121,6 +1129,7 @@ namespace EvveLin
             this.gbxDI11.TabStop = false;
             this.gbxDI11.Text = " DI  - 11";
             this.gbxDI11.TextColor = System.Drawing.Color.Blue;
+            this.gbxDI11.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDebounicingTimedi11
             // 
@@ -1169,6 +1178,7 @@ namespace EvveLin
             this.gbxDI10.TabStop = false;
             this.gbxDI10.Text = " DI - 10";
             this.gbxDI10.TextColor = System.Drawing.Color.Blue;
+            this.gbxDI10.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDebounicingTimedi10
             // 
@@ -2601,6 +2611,7 @@ namespace EvveLin
             this.gbxSavePulseTM.TabStop = false;
             this.gbxSavePulseTM.Text = "Save Pulse Time";
             this.gbxSavePulseTM.TextColor = System.Drawing.Color.Blue;
+            this.gbxSavePulseTM.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // rdbPulseTMSaveNo
             // 

@@ -418,7 +418,7 @@ namespace EvveLin
 			}
 			else if (tbctrlCOMS4444.SelectedTab == tab_AO)
 			{
-				if (COMS4444.DeviceCommState == Devices.COMS.CommunicationState.Idle && readingConfigParameters == true)
+				if (COMS4444.DeviceCommState == Devices.COMS.CommunicationState.Idle && resumeDIMonitoring == true)
 				{
 					
 							nudAO1PV.Value = (decimal)COMS4444.AOChannel[0].AOPV;

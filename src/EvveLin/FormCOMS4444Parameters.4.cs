@@ -516,6 +516,7 @@ namespace EvveLin
             this.gbxSavePulseTM.TabStop = false;
             this.gbxSavePulseTM.Text = "Save Pulse Time";
             this.gbxSavePulseTM.TextColor = System.Drawing.Color.Blue;
+            this.gbxSavePulseTM.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // rdbPulseTMSaveNo
             // 
@@ -562,6 +563,7 @@ namespace EvveLin
             this.gbxDO4.TabStop = false;
             this.gbxDO4.Text = " DO - 4";
             this.gbxDO4.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO4.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO4
             // 
@@ -709,6 +711,7 @@ namespace EvveLin
             this.gbxDO3.TabStop = false;
             this.gbxDO3.Text = " DO - 3";
             this.gbxDO3.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO3.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO3
             // 
@@ -856,6 +859,7 @@ namespace EvveLin
             this.gbxDO2.TabStop = false;
             this.gbxDO2.Text = " DO - 2";
             this.gbxDO2.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO2.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO2
             // 
@@ -1014,6 +1018,7 @@ namespace EvveLin
             this.gbxDO1.TabStop = false;
             this.gbxDO1.Text = " DO - 1";
             this.gbxDO1.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO1.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO1
             // 
@@ -1171,6 +1176,7 @@ namespace EvveLin
             this.gbxDIType.TabStop = false;
             this.gbxDIType.Text = " DI-Type ";
             this.gbxDIType.TextColor = System.Drawing.Color.Blue;
+            this.gbxDIType.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDIType
             // 
@@ -1390,6 +1396,7 @@ namespace EvveLin
             this.gbxAnalogOP4.TabStop = false;
             this.gbxAnalogOP4.Text = " AO - 4";
             this.gbxAnalogOP4.TextColor = System.Drawing.Color.Blue;
+            this.gbxAnalogOP4.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // gbxAO4FailSafeEnable
             // 
@@ -1671,6 +1678,7 @@ namespace EvveLin
             this.gbxAnalogOP3.TabStop = false;
             this.gbxAnalogOP3.Text = " AO - 3";
             this.gbxAnalogOP3.TextColor = System.Drawing.Color.Blue;
+            this.gbxAnalogOP3.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // gbxAO3FailSafeEnable
             // 

@@ -1,11 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.IO.Ports;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
-using DeviceStandIn;
 using Devices;
 using Xunit;
 
@@ -150,38 +146,74 @@ namespace EvveLin.Tests
             }
         }
 
+        static FormMain MainWith(int version)
+        {
+            var main = new FormMain();
+            main.Show();
+            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
+            model.SelectedIndex = model.FindStringExact("COMS");
+            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
+            return main;
+        }
+
         [Fact]
         public void MonitorShowsTheLastChannelAndPollsOnItsDITab()
         {
-            string pc = "/tmp/evvelin-coms-" + Process.GetCurrentProcess().Id;
-            var line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + pc + "-dev");
-            var main = new FormMain();
-            FormCOMS40C4Monitor monitor = null;
-            try
+            using (var line = new DeviceLine())
             {
-                Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(pc + "-dev")));
-                var device = new ModbusSlave();
-                device.HoldingRegisters[203] = 65000;   // AI 4 PV: -53.6
-                var log = new StringWriter();
-                var end = new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-                new Thread(() => DeviceStandIn.Program.Serve(device, 1, end, TextWriter.Synchronized(log))) { IsBackground = true }.Start();
-                var sp = new SerialPort(pc, 9600, Parity.Even);
-                sp.Open();
-                monitor = new FormCOMS40C4Monitor(main, sp);
+                var main = new FormMain();
+                line.Device.HoldingRegisters[203] = 65000;   // AI 4 PV: -53.6
+                var monitor = new FormCOMS40C4Monitor(main, line.Port);
                 monitor.Show();
                 var ai = FormDialogs.Find<DataGridView>(monitor, "dgvAI");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return "-53.6".Equals(ai[1, 3].Value); }));
                 FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS40C4").SelectedIndex = 1;   // digital inputs
-                int polls = log.ToString().Length;
-                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return log.ToString().IndexOf("FC01 at 1 ", polls) >= 0; }));
-            }
-            finally
-            {
-                monitor?.Close();
+                int polls = line.Log.ToString().Length;
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Log.ToString().IndexOf("FC01 at 1 ", polls) >= 0; }));
+                monitor.Close();
                 main.Dispose();
-                line.Kill();
-                File.Delete(pc);
-                File.Delete(pc + "-dev");
+            }
+        }
+
+        [Fact]
+        public void AnEditedDOSettingAloneReachesTheDevice()
+        {
+            using (var line = new DeviceLine())
+            using (var dialogs = new FormDialogs())
+            {
+                var main = MainWith(2);                                                     // COMS-4444
+                var form = new FormCOMS4444Parameters(main, true, line.Port);
+                form.Show();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Default Parameter Values"); }));
+                FormDialogs.Find<TabControl>(form, "tbc_COMS4444").SelectedIndex = 3;      // digital outputs
+                var pulseOn = FormDialogs.Find<NumericUpDown>(form, "nudPulseOnTimeDO2");
+                FormDialogs.Find<ComboBox>(form, "cbxDO2Type").SelectedIndex = 1;          // pulse: its ON time is enabled
+                pulseOn.Focus();
+                pulseOn.Value = 1234;
+                FormDialogs.Find<Button>(form, "btnWriteToDevice").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Device Operation"); }));
+                Assert.Equal(1234, line.Device.HoldingRegisters[917]);
+                form.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MonitorsAOTabShowsTheDevicesAOValuesAfterItsRead()
+        {
+            using (var line = new DeviceLine())
+            {
+                line.Device.HoldingRegisters[764] = 300;    // AO 1
+                line.Device.HoldingRegisters[765] = 700;    // AO 2
+                var main = MainWith(1);                                                     // COMS-2288
+                var monitor = new FormCOMS2288Monitor(main, line.Port);
+                monitor.Show();
+                FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS2288").SelectedIndex = 1;   // analog outputs, while the first read runs
+                var ao2 = FormDialogs.Find<NumericUpDown>(monitor, "nudAO2PV");
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return ao2.Value == 700; }));
+                Assert.Equal(300, FormDialogs.Find<NumericUpDown>(monitor, "nudAO1PV").Value);
+                monitor.Close();
+                main.Dispose();
             }
         }
     }
