@@ -634,6 +634,10 @@ namespace Devices
         List<Parameter> configParaList = new List<Parameter>();
 
         List<Parameter> monitorParaList = new List<Parameter>();
+
+        // Held by the communication thread's RequestHandler, which walks both lists, and by their
+        // rebuild in EnableDisablePeriodicMonitoringAsperMode.
+        readonly object listLock = new object();
         
         List<Parameter> readRegQueue = new List<Parameter>();
 
@@ -680,7 +684,7 @@ namespace Devices
             {
                 mbObject = new ModbusSerialGateway();
                 mbObject.SlaveID = slaveID;
-                mbObject.RequestHandlerDelegate = new RequestHandlingDelegate(RequestHandler);
+                mbObject.RequestHandlerDelegate = delegate { lock (listLock) RequestHandler(); };
                 commHandler.RegisterForSerialService(mbObject);
             }
         }
@@ -1884,9 +1888,15 @@ namespace Devices
         /// </summary>
         public void EnableDisablePeriodicMonitoringAsperMode(ApplicationMode mode, Boolean enableFlag)
         {
-            while (deviceCommState != CommunicationState.Over) ;// Allow monitoring application to complete comm before call ends here.
-            // The lists are replaced here, so the preceding wait holds the call until the current
-            // user read or write ends as Over.
+            while (deviceCommState != CommunicationState.Over && deviceCommState != CommunicationState.Failed) ;// Allow monitoring application to complete comm before call ends here.
+            // The lists are replaced, so the preceding wait holds the call until the current user
+            // read or write ends, and the rebuild waits for a running RequestHandler.
+            lock (listLock)
+                RebuildListsAsperMode(mode, enableFlag);
+        }
+
+        private void RebuildListsAsperMode(ApplicationMode mode, Boolean enableFlag)
+        {
             monitorParaList.Clear();
             configParaList.Clear();
             monitorParaList.Add(Channel[0].pv);

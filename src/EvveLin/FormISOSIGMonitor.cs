@@ -130,7 +130,7 @@ namespace EvveLin
 
             // The option index is read in BtnStartCal_Click and BtnFactRegain_Click as 0 input, 1
             // output and 2 ambient, so both option lists must keep that order.
-            if (version == ISOSIG.ISOSIGVersion.SIG_221D)
+            if (isoSIG.Version == ISOSIG.ISOSIGAIVersion.Thermocouples)
                 cbxCalOptions.Items.AddRange(isoSIG.CalOptions);
             else
                 cbxCalOptions.Items.AddRange(isoSIG.TestOptions);
@@ -423,8 +423,8 @@ namespace EvveLin
                     break;
                 case ISOSIG.ApplicationMode.PVCal:
                     ioGroupMap = cbxAIGroup.SelectedIndex;
-                    if (version != ISOSIG.ISOSIGVersion.SIG_221D)
-                        ioGroupMap = ioGroupMap + 2;    // if device is 351D/352D mapping enum value with 0 based index
+                    if (isoSIG.Version != ISOSIG.ISOSIGAIVersion.Thermocouples)
+                        ioGroupMap = ioGroupMap + 2;    // if device is a DC model mapping enum value with 0 based index
                     if (lblAICalCnts.Text == "Low Counts")
                         lblOprationPrompts.Text = aiLCalOptnMessages[ioGroupMap];
                     else
@@ -678,8 +678,8 @@ namespace EvveLin
             if (applnStartup == true)
                 return;
 
-            // Non-221D versions use an offset of 2 here, matching UpdateOperationLabelText.
-            if (version == ISOSIG.ISOSIGVersion.SIG_221D)
+            // DC models use an offset of 2 here, matching UpdateOperationLabelText.
+            if (isoSIG.Version == ISOSIG.ISOSIGAIVersion.Thermocouples)
                 isoSIG.AICalGroup = cbxAIGroup.SelectedIndex;
             else
                 isoSIG.AICalGroup = cbxAIGroup.SelectedIndex + 2;

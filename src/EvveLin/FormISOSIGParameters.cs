@@ -533,15 +533,15 @@ namespace EvveLin
 		}
 
 		/// <summary>
-		/// This converts raw counts, where 30000 is full scale, into input units. SIG_221D uses 80
-		/// as full scale, and other versions use the high limit of the selected DC input. Example:
+		/// This converts raw counts, where 30000 is full scale, into input units. Thermocouple models
+		/// use 80 (their mV input) as full scale, and DC models the high limit of the selected DC input. Example:
 		/// 15000 counts on a 10 V range gives 5.
 		/// </summary>
 		private double DCLinearise(double counts)
 		{
 			double rangeHigh = 80.0;
 
-			if (version != ISOSIG.ISOSIGVersion.SIG_221D)
+			if (isoSIG.Version != ISOSIG.ISOSIGAIVersion.Thermocouples)
 			{
 				rangeHigh = GetDCInputRangeHighLimit(cbxInput.SelectedIndex);
 			}
@@ -626,15 +626,15 @@ namespace EvveLin
 					string[] pvFormat = { "0", "0.0", "0.00", "0.000", "0.0000" };
 					string[] error = { "None", "Under Range", "Over Range", "Sensor Open" };
                     
-					// Only SIG_221D reports an ambient value and a PV error status. The error text
-					// array follows the order of PVStatus values.
-					if (version == ISOSIG.ISOSIGVersion.SIG_221D)
+					// Only thermocouple models report an ambient value and a PV error status. The
+					// error text array follows the order of PVStatus values.
+					if (isoSIG.Version == ISOSIG.ISOSIGAIVersion.Thermocouples)
 					{
 						if (isoSIG.Channel[0].pv.ParaError == ParaValueError.None)
 						{
-							// On SIG_221D, DC inputs are shown as counts converted to range units
+							// On thermocouple models, the mV input is shown as counts converted to range units
 							// and multiplied by 100, with two decimals. Temperature inputs are
-							// shown with one decimal. Other versions always show the converted
+							// shown with one decimal. DC models always show the converted
 							// value times 1000, with three decimals.
 							if (cbxInput.SelectedIndex > 8)
 								tbxPV.Text = (DCLinearise(isoSIG.Channel[0].PV) * 100).ToString(pvFormat[2]);

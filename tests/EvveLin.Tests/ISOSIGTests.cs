@@ -116,5 +116,89 @@ namespace EvveLin.Tests
                 Assert.Equal(1, peer.Slave.HoldingRegisters[5175]);
             }
         }
+
+        static FormMain MainWith(int version)
+        {
+            var main = new FormMain();
+            main.Show();
+            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
+            model.SelectedIndex = model.FindStringExact("SIG");
+            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
+            return main;
+        }
+
+        static string ShownPV(int version, ushort pv, out string ambient)
+        {
+            using (var line = new DeviceLine())
+            using (new FormDialogs())
+            {
+                line.Device.HoldingRegisters[2] = pv;
+                line.Device.HoldingRegisters[3] = 253;      // ambient 25.3 °C
+                var main = MainWith(version);
+                var form = new FormISOSIGParameters(main, true, line.Port);
+                form.Show();
+                var shown = FormDialogs.Find<TextBox>(form, "tbxPV");
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return shown.Text != ""; }));
+                string text = shown.Text;
+                ambient = FormDialogs.Find<TextBox>(form, "tbxAmbient").Visible ? FormDialogs.Find<TextBox>(form, "tbxAmbient").Text : null;
+                form.Close();
+                main.Dispose();
+                return text;
+            }
+        }
+
+        [Fact]
+        public void PVIsShownAsTheModelsInputGivesIt()
+        {
+            string ambient;
+            Assert.Equal("250.5", ShownPV(4, 2505, out ambient));      // SIG-352T, J type: 0.1 °C
+            Assert.Equal("25.3", ambient);
+            Assert.Equal("10.000", ShownPV(0, 15000, out ambient));    // SIG-221D, 0 - 20 mA: half of 30000 counts
+            Assert.Null(ambient);
+        }
+
+        [Fact]
+        public void CalibrationOfADCModelsInputThenItsOutput()
+        {
+            using (var line = new DeviceLine())
+            using (new FormDialogs())
+            {
+                line.Device.HoldingRegisters[4999] = 1;         // master lock open
+                var main = MainWith(0);                                                     // SIG-221D
+                var monitor = new FormISOSIGMonitor(main, line.Port);
+                monitor.Show();
+                Assert.Equal(new[] { " Input", " Output" }, FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").Items.Cast<string>());
+                FormDialogs.Find<TextBox>(monitor, "tbxPW").Text = "222";
+                FormDialogs.Find<Button>(monitor, "btnPSWD").PerformClick();
+                var start = FormDialogs.Find<Button>(monitor, "btnStartCal");
+                start.PerformClick();                                                       // input calibration
+                FormDialogs.Find<ComboBox>(monitor, "cbxAIGroup").SelectedIndex = 1;        // 0 - 10 V
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5111] == 3; }));
+                Assert.StartsWith("Feed 0 V ", FormDialogs.Find<Label>(monitor, "lblOprationPrompts").Text);
+
+                start.PerformClick();                                                       // stop
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5102] == 0; }));
+                FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").SelectedIndex = 1;     // output
+                start.PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5602] == 1 && line.Device.HoldingRegisters[5675] == 1; }));
+                monitor.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ThermocoupleModelsCalibrationOptionsHoldAmbient()
+        {
+            using (var line = new DeviceLine())
+            {
+                line.Device.HoldingRegisters[4999] = 1;
+                var main = MainWith(4);                                                     // SIG-352T
+                var monitor = new FormISOSIGMonitor(main, line.Port);
+                monitor.Show();
+                Assert.Contains(" Ambient", FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").Items.Cast<string>());
+                monitor.Close();
+                main.Dispose();
+            }
+        }
     }
 }
