@@ -146,16 +146,6 @@ namespace EvveLin.Tests
             }
         }
 
-        static FormMain MainWith(int version)
-        {
-            var main = new FormMain();
-            main.Show();
-            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
-            model.SelectedIndex = model.FindStringExact("COMS");
-            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
-            return main;
-        }
-
         [Fact]
         public void MonitorShowsTheLastChannelAndPollsOnItsDITab()
         {
@@ -181,7 +171,7 @@ namespace EvveLin.Tests
             using (var line = new DeviceLine())
             using (var dialogs = new FormDialogs())
             {
-                var main = MainWith(2);                                                     // COMS-4444
+                var main = FormDialogs.MainWith("COMS", 2);                                 // COMS-4444
                 var form = new FormCOMS4444Parameters(main, true, line.Port);
                 form.Show();
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Default Parameter Values"); }));
@@ -205,7 +195,7 @@ namespace EvveLin.Tests
             {
                 line.Device.HoldingRegisters[764] = 300;    // AO 1
                 line.Device.HoldingRegisters[765] = 700;    // AO 2
-                var main = MainWith(1);                                                     // COMS-2288
+                var main = FormDialogs.MainWith("COMS", 1);                                 // COMS-2288
                 var monitor = new FormCOMS2288Monitor(main, line.Port);
                 monitor.Show();
                 FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS2288").SelectedIndex = 1;   // analog outputs, while the first read runs

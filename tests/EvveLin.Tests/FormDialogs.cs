@@ -22,6 +22,17 @@ namespace EvveLin.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>The main window, shown, with a model and the index of its version selected.</summary>
+        public static FormMain MainWith(string model, int version)
+        {
+            var main = new FormMain();
+            main.Show();
+            var models = Find<ComboBox>(main, "cbxModel");
+            models.SelectedIndex = models.FindStringExact(model);
+            Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
+            return main;
+        }
+
         public FormDialogs()
         {
             timer.Tick += delegate

@@ -117,16 +117,6 @@ namespace EvveLin.Tests
             }
         }
 
-        static FormMain MainWith(int version)
-        {
-            var main = new FormMain();
-            main.Show();
-            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
-            model.SelectedIndex = model.FindStringExact("SIG");
-            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
-            return main;
-        }
-
         static string ShownPV(int version, ushort pv, out string ambient)
         {
             using (var line = new DeviceLine())
@@ -134,7 +124,7 @@ namespace EvveLin.Tests
             {
                 line.Device.HoldingRegisters[2] = pv;
                 line.Device.HoldingRegisters[3] = 253;      // ambient 25.3 °C
-                var main = MainWith(version);
+                var main = FormDialogs.MainWith("SIG", version);
                 var form = new FormISOSIGParameters(main, true, line.Port);
                 form.Show();
                 var shown = FormDialogs.Find<TextBox>(form, "tbxPV");
@@ -164,7 +154,7 @@ namespace EvveLin.Tests
             using (new FormDialogs())
             {
                 line.Device.HoldingRegisters[4999] = 1;         // master lock open
-                var main = MainWith(0);                                                     // SIG-221D
+                var main = FormDialogs.MainWith("SIG", 0);                                  // SIG-221D
                 var monitor = new FormISOSIGMonitor(main, line.Port);
                 monitor.Show();
                 Assert.Equal(new[] { " Input", " Output" }, FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").Items.Cast<string>());
@@ -192,7 +182,7 @@ namespace EvveLin.Tests
             using (var line = new DeviceLine())
             {
                 line.Device.HoldingRegisters[4999] = 1;
-                var main = MainWith(4);                                                     // SIG-352T
+                var main = FormDialogs.MainWith("SIG", 4);                                  // SIG-352T
                 var monitor = new FormISOSIGMonitor(main, line.Port);
                 monitor.Show();
                 Assert.Contains(" Ambient", FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").Items.Cast<string>());

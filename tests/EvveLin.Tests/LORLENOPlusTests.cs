@@ -17,22 +17,12 @@ namespace EvveLin.Tests
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
         }
 
-        static FormMain MainWith(int version)
-        {
-            var main = new FormMain();
-            main.Show();
-            var model = FormDialogs.Find<ComboBox>(main, "cbxModel");
-            model.SelectedIndex = model.FindStringExact("LORLENO Plus");
-            FormDialogs.Find<ComboBox>(main, "cbxVersion").SelectedIndex = version;
-            return main;
-        }
-
         [Fact]
         public void ParameterFileComesBackAndAnotherVersionsFileIsRefused()
         {
             using (var dialogs = new FormDialogs { FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat") })
             {
-                var main = MainWith(0);                                         // LORLENO Plus-4U
+                var main = FormDialogs.MainWith("LORLENO Plus", 0);             // LORLENO Plus-4U
                 var saved = new FormLORLENOPlusParameters(main, false, (SerialPort)null);
                 saved.Show();
                 FormDialogs.Find<NumericUpDown>(saved, "nudRangeHigh").Focus();            // entering a group marks the channel edited
@@ -96,7 +86,7 @@ namespace EvveLin.Tests
                 peer.Slave.HoldingRegisters[1562] = 1234;   // channel 2 PV
                 peer.Slave.HoldingRegisters[1564] = 0x7FFF; // channel 4 PV: sensor open
                 peer.Slave.HoldingRegisters[1578] = 8;      // AL2 status, bit 3: channel 4
-                var main = MainWith(0);
+                var main = FormDialogs.MainWith("LORLENO Plus", 0);
                 var monitor = new FormLORLENOPlusMonitor(main, peer.Client);
                 monitor.Show();
                 var grid = FormDialogs.Find<DataGridView>(monitor, "dgv1");
