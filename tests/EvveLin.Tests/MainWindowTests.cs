@@ -1,10 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -18,19 +16,16 @@ namespace EvveLin.Tests
     /// </summary>
     public class MainWindowTests : IDisposable
     {
-        readonly string pc = "/tmp/evvelin-main-" + Process.GetCurrentProcess().Id;
-        readonly Process line;
-        readonly ModbusSlave device = new ModbusSlave();
-        readonly Plug plug;
+        readonly DeviceLine line = new DeviceLine(false);     // the port is FormMain's to open
+        readonly string pc;
+        readonly ModbusSlave device;
         readonly FormMain main;
 
         public MainWindowTests()
         {
             Costura.AssemblyLoader.Attach(true);    // as Program.Main, before FormMain's types load
-            line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + pc + "-dev");
-            Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(pc + "-dev")));
-            plug = new Plug(new FileStream(pc + "-dev", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1));
-            new Thread(() => DeviceStandIn.Program.Serve(device, 1, plug, TextWriter.Null)) { IsBackground = true }.Start();
+            pc = line.PortName;
+            device = line.Device;
             main = Open();
         }
 
@@ -123,10 +118,10 @@ namespace EvveLin.Tests
                 Get<Button>("btnNext").PerformClick();
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Application.OpenForms.OfType<FormDOMSMonitor>().Any(); }));
                 var monitor = Application.OpenForms.OfType<FormDOMSMonitor>().First();
-                plug.Pulled = true;
+                line.Plug.Pulled = true;
                 Get<Button>("btnReadFromDevice", monitor).PerformClick();
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Communication Failure"); }));
-                plug.Pulled = false;
+                line.Plug.Pulled = false;
                 Get<Button>("btnReadFromDevice", monitor).PerformClick();
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Get<RadioButton>("rdbDO2On", monitor).Checked; }));
                 monitor.Close();
@@ -165,38 +160,7 @@ namespace EvveLin.Tests
         public void Dispose()
         {
             main.Dispose();
-            line.Kill();
-            File.Delete(pc);
-            File.Delete(pc + "-dev");
+            line.Dispose();
         }
-    }
-
-    /// <summary>The device's end of the line; while pulled, what the program sends is lost.</summary>
-    sealed class Plug : Stream
-    {
-        public volatile bool Pulled;
-        private readonly Stream line;
-
-        public Plug(Stream line)
-        {
-            this.line = line;
-        }
-
-        public override int Read(byte[] buffer, int offset, int count)
-        {
-            int n;
-            while ((n = line.Read(buffer, offset, count)) > 0 && Pulled) { }
-            return n;
-        }
-
-        public override void Write(byte[] buffer, int offset, int count) { line.Write(buffer, offset, count); }
-        public override void Flush() { line.Flush(); }
-        public override bool CanRead { get { return true; } }
-        public override bool CanSeek { get { return false; } }
-        public override bool CanWrite { get { return true; } }
-        public override long Length { get { throw new NotSupportedException(); } }
-        public override long Position { get { throw new NotSupportedException(); } set { throw new NotSupportedException(); } }
-        public override long Seek(long offset, SeekOrigin origin) { throw new NotSupportedException(); }
-        public override void SetLength(long value) { throw new NotSupportedException(); }
     }
 }

@@ -1,8 +1,3 @@
-using System.Diagnostics;
-using System.IO;
-using System.IO.Ports;
-using System.Threading;
-using DeviceStandIn;
 using Modbus;
 using Xunit;
 
@@ -17,17 +12,11 @@ namespace EvveLin.Tests
         [Fact]
         public void HandlerReadsAndWritesOverTheSerialLine()
         {
-            string pc = "/tmp/evvelin-test-" + Process.GetCurrentProcess().Id, dev = pc + "-dev";
-            var line = Process.Start("socat", "pty,raw,echo=0,link=" + pc + " pty,raw,echo=0,link=" + dev);
-            try
+            using (var line = new DeviceLine())
             {
-                Assert.True(TcpPeer.WaitFor(() => File.Exists(pc) && File.Exists(dev)));
-                var slave = new ModbusSlave();
+                var slave = line.Device;
                 slave.InputRegisters[1597] = 1071;
-                var end = new FileStream(dev, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-                new Thread(() => DeviceStandIn.Program.Serve(slave, 1, end, TextWriter.Null)) { IsBackground = true }.Start();
-                var sp = new SerialPort(pc, 9600, Parity.Even, 8, StopBits.One);
-                sp.Open();
+                var sp = line.Port;
                 sp.Write(new byte[] { 1, 2, 3, 4, 5 }, 0, 5);
                 var handler = new CommunicationHandler(sp);
                 handler.Start();
@@ -45,13 +34,6 @@ namespace EvveLin.Tests
                 Assert.Equal(ResponseError.NONE, write.Error);
                 Assert.Equal(2, slave.HoldingRegisters[2]);
                 handler.Stop();
-                sp.Close();
-            }
-            finally
-            {
-                line.Kill();
-                File.Delete(pc);
-                File.Delete(dev);
             }
         }
     }
