@@ -769,6 +769,12 @@ namespace EvveLin
                 {
                     coms2288.EnablePeriodicMonitoring(1);
                 }
+                else if (tbctrlCOMS2288.SelectedTab == tab_AO)
+                {
+                    // The AO tab has no Read button: its values come from this read.
+                    coms2288.ReadFromDevice();
+                    readingConfigParameters = true;
+                }
             }
 
             // The bulbs and checkboxes are added to the form, not to a tab page, so switching tabs

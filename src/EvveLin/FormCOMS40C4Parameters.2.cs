@@ -691,9 +691,9 @@ namespace EvveLin
 
         private void GetChannelParameters()
         {
-            // Only AI channel 0 is shown on load. The AI controls display one channel at a time,
-            // identified by chanIndex.
-            this.GetAIChannelParameters(0);
+            // The AI controls display one channel at a time, identified by chanIndex (channel 0
+            // on load), so the channel loaded is the one that is shown and later stored.
+            this.GetAIChannelParameters(chanIndex);
 
             this.GetDIChannelParameters();
 

@@ -321,7 +321,7 @@ namespace EvveLin
 				if (tbctrlCOMS4444.SelectedTab == tab_AI || tbctrlCOMS4444.SelectedTab == tab_DI)
 				{
 					// Periodic monitoring runs only on the two input tabs. The output tabs rely on
-					// the explicit read and write buttons.
+					// the read their tab change or Read button starts and on the write buttons.
 					COMS4444.EnablePeriodicMonitoring(1);
 				}
 				
@@ -851,6 +851,12 @@ namespace EvveLin
 				if (tbctrlCOMS4444.SelectedIndex == 0 || tbctrlCOMS4444.SelectedIndex == 2)
                 {
 					this.COMS4444.EnablePeriodicMonitoring(1);
+				}
+				else if (tbctrlCOMS4444.SelectedTab == tab_AO)
+				{
+					// The AO tab has no Read button: its values come from this read.
+					this.COMS4444.ReadFromDevice();
+					readingConfigParameters = true;
 				}
 			}
 

@@ -159,7 +159,7 @@ namespace EvveLin
 
       private void GetChannelParameters()
       {            
-          GetAIChannelParameters(0);  // get first channel
+          GetAIChannelParameters(chanIndex);  // get the channel on screen
           GetAOChannelParameters();
           GetDIChannelParameters();
           GetDOChannelParameters();

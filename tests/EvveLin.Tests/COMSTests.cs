@@ -189,16 +189,52 @@ namespace EvveLin.Tests
         }
 
         [Fact]
+        public void AIChannelOnScreenKeepsItsOwnSettingsThroughADeviceReadAndWrite()
+        {
+            using (var line = new DeviceLine())
+            using (var dialogs = new FormDialogs())
+            {
+                line.Device.HoldingRegisters[234] = (ushort)COMS.Input.FourtoTwentymA;    // AI 3: 4-20 mA, AI 1 keeps K TC
+                line.Device.HoldingRegisters[282] = 400;                                     // its signal 4.00 to 20.00 mA
+                line.Device.HoldingRegisters[298] = 2000;
+                foreach (int a in Enumerable.Range(488, 64).Concat(Enumerable.Range(800, 12)).Concat(Enumerable.Range(916, 20)))
+                    line.Device.HoldingRegisters[a] = 50;                                    // hysteresis, DI filter and DO pulse times
+                line.Device.HoldingRegisters[100] = 10;                                      // fail safe time
+                var main = FormDialogs.MainWith("COMS", 0);                                 // COMS-40C4
+                var form = new FormCOMS40C4Parameters(main, true, line.Port);
+                form.Show();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Default Parameter Values"); }));
+                FormDialogs.Find<Button>(form, "btnUP").PerformClick();
+                FormDialogs.Find<Button>(form, "btnUP").PerformClick();                      // AI - 3
+                FormDialogs.Find<Button>(form, "btnReadFromDevice").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Device Operation"); }));
+                FormDialogs.Find<TabControl>(form, "tbc_COMS40C4").SelectedTab = FormDialogs.Find<TabPage>(form, "tab_DI");
+                var filter = FormDialogs.Find<NumericUpDown>(form, "nudDebouncingTimedi1");
+                filter.Focus();
+                filter.Value = 30;
+                FormDialogs.Find<Button>(form, "btnWriteToDevice").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Count(t => t == "Device Operation") == 2; }));
+                Assert.Equal(30, line.Device.HoldingRegisters[800]);
+                Assert.Equal((ushort)COMS.Input.FourtoTwentymA, line.Device.HoldingRegisters[234]);
+                form.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void MonitorsAOTabShowsTheDevicesAOValuesAfterItsRead()
         {
             using (var line = new DeviceLine())
             {
                 line.Device.HoldingRegisters[764] = 300;    // AO 1
                 line.Device.HoldingRegisters[765] = 700;    // AO 2
+                line.Device.HoldingRegisters[200] = 1234;   // AI 1 PV
                 var main = FormDialogs.MainWith("COMS", 1);                                 // COMS-2288
                 var monitor = new FormCOMS2288Monitor(main, line.Port);
                 monitor.Show();
-                FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS2288").SelectedIndex = 1;   // analog outputs, while the first read runs
+                var ai = FormDialogs.Find<DataGridView>(monitor, "dgvAI");
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return "123.4".Equals(ai[1, 0].Value); }));   // the first read is over
+                FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS2288").SelectedIndex = 1;   // analog outputs
                 var ao2 = FormDialogs.Find<NumericUpDown>(monitor, "nudAO2PV");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return ao2.Value == 700; }));
                 Assert.Equal(300, FormDialogs.Find<NumericUpDown>(monitor, "nudAO1PV").Value);
