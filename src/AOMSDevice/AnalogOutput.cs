@@ -12,7 +12,7 @@ namespace AOMSDevice
         /// <summary>
         /// Return current numbers of channels
         /// </summary>
-        static int channelQuantity = 1;
+        int channelQuantity = 1;
 
         /// <summary>
         /// The list of Modbus parameter.
@@ -75,8 +75,7 @@ namespace AOMSDevice
         /// <param name="numbersOfChannels">Numbers of Channels?</param>
         public AnalogOutput(int numbersOfChannels)
         {
-            // channelQuantity is static, so this assignment changes the channel count for every
-            // AnalogOutput instance, including ones built earlier.
+            // This assignment sets the channel count for this instance only.
             channelQuantity = numbersOfChannels;
         }
 
@@ -133,8 +132,8 @@ namespace AOMSDevice
                 if (channels[i] == null)
                 {
                     // Each channel is built on first access and then cached, so later reads return
-                    // the same object. Its constructor writes the same count back to the static
-                    // field.
+                    // the same object. Its constructor records the same count on the new
+                    // channel.
                     channels[i] = new AnalogOutput(channelQuantity);
                     CreateChannelParameters(i);
                 }
