@@ -235,10 +235,9 @@ namespace CIMPLUSDevice
         /// </summary>
         private AnalogInput[] channels;
         /// <summary>
-        /// Static, so every AnalogInput shares one bound; the most recent constructor call sets it
-        /// for all instances, the template included.
+        /// Per instance, so each AnalogInput keeps the bound given to its own constructor.
         /// </summary>
-        static int channelQuantity = 1;
+        int channelQuantity = 1;
         /// <summary>
         /// Channels are also built through this constructor with the same count, so creating one
         /// leaves the bound unchanged.
