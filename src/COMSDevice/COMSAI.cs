@@ -6,14 +6,13 @@ namespace COMSDevice
 	class COMSAI
 	{
 		/// <summary>
-		/// Shared by every COMSAI, including the per-channel objects. Each constructor call
-		/// overwrites it, so the most recently built instance sets the channel bound for all of
-		/// them.
+		/// Held by each COMSAI, including the per-channel objects. Set by the constructor, so
+		/// each instance keeps its own channel bound.
 		/// </summary>
-		static int							aiChannelQuantity = 1;
+		int									aiChannelQuantity = 1;
 		/// <summary>
-		/// Created on the first indexer access, with the length the shared count had at that
-		/// moment. Each slot stays null until that channel is asked for.
+		/// Created on the first indexer access, with this object's channel count as its length.
+		/// Each slot stays null until that channel is asked for.
 		/// </summary>
 		private COMSAI[]					channels;
 
@@ -558,8 +557,7 @@ namespace COMSDevice
 
 				if (channels[i] == null)
 				{
-					// The new channel passes the same count, so the shared bound is rewritten with
-					// its current value.
+					// The new channel is given the same count as this object.
 					channels[i] = new COMSAI(aiChannelQuantity);
 					// Must follow the assignment above, because CreateChannelParameters writes
 					// into channels[i].
