@@ -6,10 +6,10 @@ namespace COMSDevice
 	class COMSDO
 	{
 		/// <summary>
-		/// Shared by every COMSDO. Each constructor call overwrites it, including the calls the
-		/// indexer makes when it creates channels.
+		/// Channel count of this COMSDO, set by its constructor. Channels the indexer creates
+		/// are given the same count.
 		/// </summary>
-		static int							doChannelQuantity = 1;
+		int									doChannelQuantity = 1;
 		private COMSDO[]					channels;
 		public Parameter					outputStatus;
 		public Parameter					outputType;
