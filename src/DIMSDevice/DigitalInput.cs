@@ -120,8 +120,7 @@ namespace DIMSDevice
         /// </summary>
         public DigitalInput(int numbersOfChannels)
         {
-            // channelQuantity is static, so this call sets the channel count for every
-            // DigitalInput, and the last call decides it.
+            // Sets the channel count for this DigitalInput only.
             channelQuantity = numbersOfChannels;
         }
 
@@ -186,16 +185,15 @@ namespace DIMSDevice
                 }
                 if (channels == null)
                 {
-                    // Created on first access from the channelQuantity at that moment; the array
-                    // is not resized later.
+                    // Created on first access from this object's channelQuantity.
                     channels = new DigitalInput[channelQuantity];
                 }
                 // this code will execute once per Channel 
                 if (channels[i] == null)
                 {
                     // The new instance has no parameters until CreateChannelParameters fills them,
-                    // so the two calls must stay paired. Passing channelQuantity keeps the shared
-                    // count unchanged.
+                    // so the two calls must stay paired. Passing channelQuantity gives the channel
+                    // the same count.
                     channels[i] = new DigitalInput(channelQuantity);
                     CreateChannelParameters(i);
                 }
@@ -206,7 +204,7 @@ namespace DIMSDevice
         /// <summary>
         /// Stores the Channel quantity
         /// </summary>
-        private static int channelQuantity = 1;
+        private int channelQuantity = 1;
 
         /// <summary>
         /// Array for DigitalInput instance
