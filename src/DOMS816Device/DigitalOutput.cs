@@ -110,8 +110,7 @@ namespace DOMS816Device
         /// <param name="numbersOfChannels">How many channels to generate.</param>
         public DigitalOutput(int numbersOfChannels)
         {
-            // channelQuantity is static, so this sets the count for every DigitalOutput in this
-            // namespace, and the last constructor call decides it.
+            // Sets the channel count for this DigitalOutput only.
             channelQuantity = numbersOfChannels;
         }
 
@@ -177,7 +176,7 @@ namespace DOMS816Device
                 if (channels[i] == null)
                 {
                     // The new instance starts with no parameters, so CreateChannelParameters must
-                    // run right after it. Passing channelQuantity keeps the shared count as it is.
+                    // run right after it. Passing channelQuantity gives the channel the same count.
                     channels[i] = new DigitalOutput(channelQuantity);
                     CreateChannelParameters(i);
                 }
@@ -188,7 +187,7 @@ namespace DOMS816Device
         /// <summary>
         /// Stores the Channel quantity
         /// </summary>
-        private static int channelQuantity = 1;
+        private int channelQuantity = 1;
 
         /// <summary>
         /// Array for DigitalOutput instance
