@@ -110,8 +110,7 @@ namespace DOMSDevice
         /// <param name="numbersOfChannels">How many channels to generate.</param>
         public DigitalOutput(int numbersOfChannels)
         {
-            // channelQuantity is static and shared by every DigitalOutput in this namespace, so
-            // each constructor call overwrites the count for all of them.
+            // channelQuantity belongs to this instance only.
             channelQuantity = numbersOfChannels;
         }
         
@@ -173,8 +172,7 @@ namespace DOMSDevice
                 if (channels[i] == null)
                 {
                     // The fresh instance holds no parameters until CreateChannelParameters runs,
-                    // so keep both calls together. Passing channelQuantity leaves the shared count
-                    // unchanged.
+                    // so keep both calls together. The channel is given the same channel count.
                     channels[i] = new DigitalOutput(channelQuantity);
                     CreateChannelParameters(i);
                 }
@@ -185,7 +183,7 @@ namespace DOMSDevice
         /// <summary>
         /// Stores the Channel quantity
         /// </summary>
-        private static int channelQuantity = 1;
+        private int channelQuantity = 1;
 
         /// <summary>
         /// Array for DigitalOutput instance
