@@ -337,6 +337,13 @@ namespace Devices
             sampleTime.HighLimitValue = 2;
             sampleTime.DefaultValue = 2;
 
+            versionIndex = new Parameter();
+            versionIndex.ModbusAddress = DEVICE_VERSION_INDX;
+            versionIndex.Name = "VERSION INDEX";
+            versionIndex.ReadOnly = true;
+            versionIndex.DataType = ParaType.NumericUnsigned;
+            versionIndex.Resolution = DecimalPoint.None;
+
             // ALARM 1 PV Status
             channel.al1Status = new Parameter();
             channel.al1Status.ModbusAddress = A1ST_ADDRESS;
@@ -1672,8 +1679,9 @@ namespace Devices
                 requestTypeInQueue.Add(Request.Read);
             }
 
-            // A poll is queued only when no read is queued, so it waits behind a user read.
-            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            // A poll is queued only when no batch is queued, so it waits behind user reads and writes.
+            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0
+                && requestTypeInQueue.Count == 0)
             {
                 // Once the device is marked failed, polling shrinks to channel 0's PV every five
                 // intervals until a response succeeds. For example, interval 1 gives a probe every
