@@ -1576,7 +1576,7 @@ namespace Devices
             }
 
             // Add monitor request on every interval 
-            if(periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            if(periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 // If Device failed increase read interval five times to allow connection and add pv
                 // to request queue otherwise request monitor parameters
