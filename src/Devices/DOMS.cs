@@ -571,15 +571,15 @@ namespace Devices
                 }
                 requestTypeInQueue.Add(Request.Read);
             }
-            // A poll starts only when the read queues are empty, so poll parameters never mix into
-            // a read batch that is still being sent.
-            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            // A poll starts only when no batch is queued, so poll parameters never mix into a read
+            // batch that is still being sent and a write's completion is never taken for a poll.
+            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 // While the device is in comm error, one parameter is probed and the next poll is
                 // five times further away. An interval of 40 ticks gives 200.
                 if (deviceFailed)
                 {
-                    readRegQueue.Add(channel[0].outputStatus);
+                    readCoilQueue.Add(channel[0].outputStatus);
                     periodicTimeCounter = interval * 5;
                 }
                 else
