@@ -1262,9 +1262,9 @@ namespace Devices
                 }
                 requestTypeInQueue.Add(Request.Read);
             }
-            // A periodic poll is built only when no read is pending, so it never merges into a
-            // user read's queues.
-            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            // A periodic poll is built only when no read or write is pending, so it never merges
+            // into a user read's queues or takes a write's completion.
+            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 if(deviceFailed)
                 {
