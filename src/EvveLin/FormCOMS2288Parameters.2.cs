@@ -301,6 +301,7 @@ namespace EvveLin
             };
 
             ComboBox[] cbxUnits = { cbxUnitsIP1, cbxUnitsIP2 };
+            ComboBox[] cbxInputType = { cbxInputTypeIP1, cbxInputTypeIP2 };
 
             PPINumericUpDownLib.PPINumericUpDown nudBase;
             if (forceTypeNone)
@@ -321,11 +322,12 @@ namespace EvveLin
             // 20 = 30 (nudAlarm_3_SP_IP2) and covers 30..34. That element must be a
             // PPINumericUpDown.
             nudBase = alControls[((index * 5) + (chan * 20))] as PPINumericUpDownLib.PPINumericUpDown;
-            // With type index 0 the setpoint is parked at 32 when units index is 1, and at 0
-            // otherwise. The whole group of five controls is then disabled.
+            // With type index 0 the setpoint is parked at 32 when units index is 1 on an input
+            // index of 8 or lower, and at 0 otherwise. The whole group of five controls is then
+            // disabled.
             if (cbxAlarmTypeControls[(index + (chan * 4))].SelectedIndex == 0)
             {
-                if (cbxUnits[chan].SelectedIndex == 1)
+                if (cbxUnits[chan].SelectedIndex == 1 && cbxInputType[chan].SelectedIndex <= 8)
                 {
                     nudBase.Value = 32;
                 }
@@ -424,7 +426,7 @@ namespace EvveLin
                 // displayed value, clamped to the new limits.
                 if (scale)
                 {
-                    nud.Value = value * (decimal)decimalPlaces[res] / incr;
+                    nud.Value = Math.Max(nud.Minimum, Math.Min(nud.Maximum, value * (decimal)decimalPlaces[res] / incr));
                 }
             }
 

@@ -242,5 +242,32 @@ namespace EvveLin.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void AlarmSetPointStaysWithinItsLimitsWhenAFahrenheitInputTurnsDC()
+        {
+            using (var dialogs = new FormDialogs())
+            {
+                var main = FormDialogs.MainWith("COMS", 1);                                 // COMS-2288
+                var form = new FormCOMS2288Parameters(main, false, null);
+                form.Show();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Default Parameter Values"); }));
+                var input = FormDialogs.Find<ComboBox>(form, "cbxInputTypeIP1");
+                var alarm = FormDialogs.Find<ComboBox>(form, "cbx_Alarm_1_Type_IP1");
+                var setPoint = FormDialogs.Find<NumericUpDown>(form, "nudAlarm_1_SP_IP1");
+                input.SelectedIndex = 3;                                                    // a thermocouple
+                FormDialogs.Find<ComboBox>(form, "cbxUnitsIP1").SelectedIndex = 1;          // Fahrenheit
+                alarm.SelectedIndex = 2;                                                    // High: the set point starts at its maximum
+                input.SelectedIndex = 9;                                                    // a DC input: units stay at Fahrenheit
+                Assert.True(setPoint.Value <= setPoint.Maximum);
+
+                FormDialogs.Find<ComboBox>(form, "cbxResolutionIP1").SelectedIndex = 3;     // 30.000 at most
+                alarm.SelectedIndex = 1;
+                alarm.SelectedIndex = 0;                                                    // None parks the set point
+                Assert.Equal(0, setPoint.Value);
+                form.Close();
+                main.Dispose();
+            }
+        }
     }
 }
