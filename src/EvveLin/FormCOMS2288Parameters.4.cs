@@ -138,7 +138,7 @@ namespace EvveLin {
 
         void GetDOChannelParameters() {
 
-            for (int chan = 0; chan < coms2288.DIChanCounts; chan++) {
+            for (int chan = 0; chan < coms2288.DOChanCounts; chan++) {
                 GetSetoutputTypeValue(false, false, chan);
                 GetSetFailSafeValues(false, false, chan);
                 ResetFailSafeContorls(chan);
