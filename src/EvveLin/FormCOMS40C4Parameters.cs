@@ -659,9 +659,9 @@ namespace EvveLin
             PPINumericUpDown spCtrl = ctrlList[index * 5] as PPINumericUpDown;
             if (cbxList[index].SelectedIndex == 0)
             {
-                // Type index 0 parks the set point at 0, or at 32 when units index 1 is selected,
-                // and disables the alarm's controls.
-                if (cbxUnits.SelectedIndex == 1) spCtrl.Value = 32;
+                // Type index 0 parks the set point at 0, or at 32 for a temperature input with
+                // units index 1 selected, and disables the alarm's controls.
+                if (cbxUnits.SelectedIndex == 1 && cbxInputType.SelectedIndex <= 8) spCtrl.Value = 32;
                 else spCtrl.Value = 0;
 
                 for (int i = 0; i < 5; i++) ctrlList[index * 5 + i].Enabled = false;
