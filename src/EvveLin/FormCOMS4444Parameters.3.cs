@@ -320,6 +320,7 @@ namespace EvveLin
          using (Stream stream = File.OpenRead(filename))
          {
             BinaryFormatter binaryFormatter = new BinaryFormatter();
+            binaryFormatter.Binder = new ParameterFileBinder();
             try
             {
                loadData = (COMS4444Channels)binaryFormatter.Deserialize(stream);
