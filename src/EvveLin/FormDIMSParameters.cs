@@ -358,6 +358,7 @@ namespace EvveLin
             {
                 filestream = File.OpenRead(fileName);
                 BinaryFormatter sr = new BinaryFormatter();
+                sr.Binder = new ParameterFileBinder();
 
                 // Aded tru catch to check for valid type of file
                 // Corrupt files and overwritten arbit files will
