@@ -411,6 +411,7 @@ namespace EvveLin
             using (Stream s = File.OpenRead(path))
             {
                 BinaryFormatter bf = new BinaryFormatter();
+                bf.Binder = new ParameterFileBinder();
                 DO816Channels d;
                 try
                 {
