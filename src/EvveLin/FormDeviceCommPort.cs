@@ -78,6 +78,8 @@ namespace EvveLin
 
         private void btnReadWrite_Click(object sender, EventArgs e)
         {
+            if (commHandler != null)
+                commHandler.Stop();
             // first check if port is availale
             string portName = cbxPortName.SelectedItem.ToString();
             if (sp != null)
