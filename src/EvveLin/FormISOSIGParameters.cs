@@ -578,7 +578,7 @@ namespace EvveLin
 			tmrPeriodic.Interval = 1000;
 			tmrPeriodic.Stop();
 
-			if(isoSIG.DeviceCommState == ISOSIG.CommunicationState.Failed)
+			if(isoSIG.DeviceCommState == ISOSIG.CommunicationState.Failed && (readOperationInProgress || writeOperationInProgress))
 			{
 				StringBuilder sb = new StringBuilder();
 
@@ -1071,6 +1071,7 @@ namespace EvveLin
 					
 					isoSIG.Channel[i].InputType = iso.InputType;
 					isoSIG.Channel[i].Units = iso.Units;
+					isoSIG.Channel[i].SensorFaultDetection = iso.SensorFaultDetection;
 					isoSIG.Channel[i].Filter = iso.Filter;
 					isoSIG.Channel[i].ZeroOffset = iso.ZeroOffset;
 					isoSIG.Channel[i].RangelLow = iso.RangelLow;

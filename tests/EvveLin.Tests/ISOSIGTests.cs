@@ -70,6 +70,26 @@ namespace EvveLin.Tests
         }
 
         [Fact]
+        public void FailedDeviceReadIsReportedOnce()
+        {
+            using (var line = new DeviceLine())
+            using (var dialogs = new FormDialogs())
+            {
+                var main = FormDialogs.MainWith("SIG", 4);                                  // SIG-352T
+                var form = new FormISOSIGParameters(main, true, line.Port);
+                form.Show();
+                line.Plug.Pulled = true;
+                FormDialogs.Find<Button>(form, "btnReadFromDevice").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Device Operation"); }));
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 3000) Application.DoEvents();          // the timer ticks each second
+                Assert.Single(dialogs.Titles, "Device Operation");
+                form.Close();
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void RangeLimitsFollowTheUnitsReadAndAValueOutsideIsReportedAndNotSent()
         {
             using (var peer = new TcpPeer())
