@@ -705,9 +705,9 @@ namespace EvveLin
             // Once connected, later calls return true without reading the address or port again.
             if (isConnected == false)
             {
-                // Accepts four dotted parts of 0 to 255. The \b anchors do not require the whole
+                // Accepts four dotted parts of 0 to 255. The ^ and $ anchors require the whole
                 // text to be the address.
-                string pattern = @"\b(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\b";
+                string pattern = @"^(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)$";
                 string input = tbxIPAddress.Text;
                 if (!Regex.IsMatch(tbxIPAddress.Text, pattern))
                 {
@@ -969,7 +969,13 @@ namespace EvveLin
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 sb.AppendLine("The Selected Device Version is different from the Connected Device Version.");
-                sb.AppendLine("Connected Device :  " + GetVersionName(connectedModel, connectedVersion));
+                string connectedName = "";
+                try
+                {
+                    connectedName = GetVersionName(connectedModel, connectedVersion);
+                }
+                catch (IndexOutOfRangeException) { }
+                sb.AppendLine("Connected Device :  " + connectedName);
                 sb.AppendLine("Selected Device :  " + VersionName);
                 MessageBox.Show(sb.ToString(), "Device Mismatch", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -83,6 +83,22 @@ namespace EvveLin.Tests
         }
 
         [Fact]
+        public void DeviceVersionOutsideTheModelsListIsReportedAsAMismatch()
+        {
+            device.InputRegisters[1597] = 1070;     // a DOMS of no listed version
+            using (var dialogs = new FormDialogs())
+            {
+                Select("DOMS", "DOMS-12");
+                Get<RadioButton>("rdbMonitor").Checked = true;
+                Get<ComboBox>("cbxPortName").Items.Add(pc);
+                Get<ComboBox>("cbxPortName").SelectedItem = pc;
+                Get<Button>("btnNext").PerformClick();
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Device Mismatch"); }));
+                Assert.False(Application.OpenForms.OfType<FormDOMSMonitor>().Any());
+            }
+        }
+
+        [Fact]
         public void VersionCheckPassesWithTheDeviceIndexAndFailsWhenNobodyAnswers()
         {
             device.InputRegisters[3005] = 2012;     // SIG-351D
