@@ -102,8 +102,7 @@ namespace ISOSIGDevice
         /// </summary>
         public IsolatorAIAO(int numbersOfChannels)
         {
-            // channelQuantity is static, so this sets the channel count for every IsolatorAIAO,
-            // not just this one. The last constructor to run decides the count.
+            // Sets the channel count for this IsolatorAIAO only.
             channelQuantity = numbersOfChannels;
         }
 
@@ -303,14 +302,13 @@ namespace ISOSIGDevice
                 }
                 if (channels == null)
                 {
-                    // Allocated on first use and sized from channelQuantity at that moment. It is
-                    // not resized if the count changes later.
+                    // Allocated on first use and sized from this object's channelQuantity.
                     channels = new IsolatorAIAO[channelQuantity];
                 }
                 // this code will execute once per Channel 
                 if (channels[i] == null)
                 {
-                    // Passing channelQuantity leaves the shared count unchanged. The new instance
+                    // Passing channelQuantity gives the channel the same count. The new instance
                     // has no parameters until CreateChannelParameters fills them, so these two
                     // calls must stay together and in this order.
                     channels[i] = new IsolatorAIAO(channelQuantity);
@@ -323,7 +321,7 @@ namespace ISOSIGDevice
         /// <summary>
         /// Stores the Channel quantity
         /// </summary>
-        private static int channelQuantity = 1;
+        private int channelQuantity = 1;
 
         /// <summary>
         /// Array for AIAO instance
