@@ -12,7 +12,7 @@ namespace LORLENODevice
         /// <summary>
         /// Return current numbers of channels
         /// </summary>
-        static int channelQuantity = 1;
+        int channelQuantity = 1;
 
         /// <summary>
         /// The list of Modbus parameter.
@@ -342,8 +342,7 @@ namespace LORLENODevice
 		/// <param name="numbersOfChannels">Numbers of Channels?</param>
 		public AnalogInput(int numbersOfChannels)
         {
-            // channelQuantity is static, so this assignment changes the channel count for every
-            // AnalogInput instance, including ones built earlier.
+            // This assignment sets the channel count for this instance only.
             channelQuantity = numbersOfChannels;
         }
 
@@ -498,8 +497,8 @@ namespace LORLENODevice
                 if (channels[i] == null)
                 {
                     // Each channel is built on first access and then cached, so later reads return
-                    // the same object and its values. Its constructor writes the same count back
-                    // to the static field.
+                    // the same object and its values. Its constructor records the same count on
+                    // the new channel.
                     channels[i] = new AnalogInput(channelQuantity);
                     CreateChannelParameters(i);
                 }
