@@ -238,10 +238,9 @@ namespace LORLENOPlusDevice
         /// </summary>
         private AnalogInputPlus[] channels;
         /// <summary>
-        /// Static, so every AnalogInputPlus shares one bound; the most recent constructor call sets
-        /// it for all instances, the template included.
+        /// Per instance, so each AnalogInputPlus keeps the bound given to its own constructor.
         /// </summary>
-        static int channelQuantity = 1;
+        int channelQuantity = 1;
         /// <summary>
         /// Channels are also built through this constructor with the same count, so creating one
         /// leaves the bound unchanged.
