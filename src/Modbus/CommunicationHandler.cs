@@ -392,7 +392,7 @@ namespace Modbus {
 
                 // If the reply is not all here, the remaining bytes are fetched on later ticks.
                 // GetRamainingBytes checks the count again.
-                if(byteCounts < responseLength) {
+                if(byteCounts - 9 < responseLength - 3) {
                     receiveStep = ReceiveSteps.GetRamainingBytes;
                     return;
                 }
