@@ -205,6 +205,7 @@ namespace EvveLin
             using (Stream stream = File.OpenRead(fileName))
             {
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new ParameterFileBinder();
                 channels = (LORLENOPlusChannels)formatter.Deserialize(stream);
             }
             fileDevice = null;

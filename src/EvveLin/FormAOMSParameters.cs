@@ -543,6 +543,7 @@ namespace EvveLin
             using (Stream stream = File.OpenRead(FileName))
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializer = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                serializer.Binder = new ParameterFileBinder();
                 try
                 {
                     aoChan = (AOChannels)serializer.Deserialize(stream);

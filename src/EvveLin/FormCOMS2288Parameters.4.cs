@@ -318,6 +318,7 @@ namespace EvveLin {
 
             using (Stream stream = File.OpenRead(fileName)) {
                 BinaryFormatter deserializer = new BinaryFormatter();
+                deserializer.Binder = new ParameterFileBinder();
                 try {
                     cmsChans = (COMS2288Channels)deserializer.Deserialize(stream);
                 }
