@@ -724,10 +724,10 @@ namespace Devices
                 requestTypeInQueue.Add(Request.Read);
             }
 
-            // Polls are queued only while no read batches are pending, so a slow read delays the
-            // next poll rather than stacking polls.
+            // Polls are queued only while no batches are pending, so a slow read or write delays
+            // the next poll rather than stacking polls.
             if (periodicTimeCounter == 0 && monitoringEnabled 
-                && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+                && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 if (deviceFailed)
                 {

@@ -1278,7 +1278,7 @@ namespace Devices
 				}
 				requestTypeInQueue.Add(Request.Read);
 			}
-			if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+			if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
 			{
 				// While the device is in comm error, one register is probed at five times the
 				// interval.

@@ -486,7 +486,7 @@ namespace Devices
 				}
 				requestTypeInQueue.Add(Request.Read);
 			}
-			if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+			if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
 			{
 				// While the device is failed, only one coil is polled as a probe, at five times
 				// the normal interval.

@@ -654,14 +654,14 @@ namespace Devices
                 requestTypeInQueue.Add(Request.Read);
             }
             //if no request from virtual controller perioically monitor
-            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 // While the device is failed, a single probe read replaces the full poll, and the
                 // wait is five times longer. For example, with an interval of 1 the wait is 200
                 // handler calls instead of 40.
                 if (deviceFailed)
                 {
-                    readRegQueue.Add(this.channel[0].outputStatus);
+                    readCoilQueue.Add(this.channel[0].outputStatus);
                     periodicTimeCounter = interval * 5;
                 }
                 else

@@ -1754,7 +1754,7 @@ namespace Devices
             }
 
             //Make Hidden read request on timer
-            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0)
+            if (periodicTimeCounter == 0 && monitoringEnabled && readRegQueue.Count == 0 && readCoilQueue.Count == 0 && requestTypeInQueue.Count == 0)
             {
                 //Check control flag and mark read request of parameters in moniter para list
                 //Device fail condition Read only pv after 5 times delay
