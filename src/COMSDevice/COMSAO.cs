@@ -6,10 +6,10 @@ namespace COMSDevice
 	class COMSAO
 	{
 		/// <summary>
-		/// Shared by every COMSAO. Each constructor call overwrites it, including the calls the
-		/// indexer makes when it creates channels.
+		/// Channel count of this COMSAO, set by its constructor. Channels the indexer creates
+		/// are given the same count.
 		/// </summary>
-		static int							aoChannelQuantity = 1;
+		int									aoChannelQuantity = 1;
 		private COMSAO[]					channels;
 
 		public Parameter					aoPV;

@@ -6,10 +6,9 @@ namespace COMSDevice
 	class COMSDI
 	{
 		/// <summary>
-		/// Shared by every COMSDI. The last constructor call sets the bound that every instance's
-		/// indexer uses.
+		/// Channel count of this COMSDI, set by its constructor; its indexer uses it as the bound.
 		/// </summary>
-		static int							diChannelQuantity = 1;
+		int									diChannelQuantity = 1;
 		private COMSDI[]					channels;
 		public Parameter					currentDIStatus;
 		public Parameter					latchLowSts;
