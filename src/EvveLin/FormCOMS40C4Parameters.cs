@@ -755,7 +755,7 @@ namespace EvveLin
                     // Only DC inputs are rescaled. The value captured before Increment changed
                     // becomes counts and is shown at the new resolution, e.g. 25.0 at 0.1 is 250
                     // counts, shown as 2.50 at two decimals.
-                    item.Value = _oldSP * (decimal)increments[resIndex] / _oldIncre;
+                    item.Value = Math.Max(item.Minimum, Math.Min(item.Maximum, _oldSP * (decimal)increments[resIndex] / _oldIncre));
                 }
                 cnt++;
             }

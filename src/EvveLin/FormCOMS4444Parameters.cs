@@ -439,9 +439,10 @@ namespace EvveLin
             PPINumericUpDown nudSetPoint = listGroupCtrls[(index * 5)] as PPINumericUpDown;
             if (listCbxAlarms[index].SelectedIndex == 0)
             {
-                // A None alarm parks its set point at 0, or 32 in Fahrenheit. That value must lie
-                // within the box's current Minimum and Maximum, or the assignment throws.
-                if (cbxUnits.SelectedIndex == 1)
+                // A None alarm parks its set point at 0, or 32 in Fahrenheit on a temperature input.
+                // That value must lie within the box's current Minimum and Maximum, or the
+                // assignment throws.
+                if (cbxUnits.SelectedIndex == 1 && (cbxInputType.SelectedIndex <= 8 || cbxInputType.SelectedIndex == 21))
                     nudSetPoint.Value = 32;
                 else
                     nudSetPoint.Value = 0;
@@ -548,7 +549,7 @@ namespace EvveLin
                 {
                     // For example, 25.0 at old increment 0.1 is 250 counts, which becomes 2.50 at
                     // increment 0.01.
-                    listNUD[i].Value = (valueNow / oldIncrement) * ((decimal)(increment[resolution]));
+                    listNUD[i].Value = Math.Max(listNUD[i].Minimum, Math.Min(listNUD[i].Maximum, (valueNow / oldIncrement) * ((decimal)(increment[resolution]))));
                 }
             }
 

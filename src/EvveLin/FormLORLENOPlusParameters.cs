@@ -623,7 +623,7 @@ namespace EvveLin
             switch (comboBoxes[index].SelectedIndex)
             {
                 case 0: // None
-                    if (cbxUnits.SelectedIndex == (int)AIMSPLUS.TeperatureUnits.degF)
+                    if (cbxUnits.SelectedIndex == (int)AIMSPLUS.TeperatureUnits.degF && nudSetPoint.Maximum >= 32)
                     {
                         // 32 °F is the same point as 0 °C.
                         nudSetPoint.Value = 32;
@@ -732,10 +732,11 @@ namespace EvveLin
                 typeIndex++;
                 // Only DC inputs are rescaled: the count is kept and the step changes. For
                 // example, 150.00 at 0.01 (15000 counts) becomes 1500.0 at 0.1. The limits are
-                // ±30000 counts at every resolution, so a kept count stays in range.
+                // ±30000 counts at every resolution; a count kept from a temperature input's wider
+                // limits is clipped to them.
                 if (updateValue)
                 {
-                    updateDown.Value = ((decValue * (decimal)increments[index]) / prevFactor);
+                    updateDown.Value = Math.Max(updateDown.Minimum, Math.Min(updateDown.Maximum, (decValue * (decimal)increments[index]) / prevFactor));
                 }
             }
             // A change of input returns all four alarms to None.
