@@ -659,9 +659,9 @@ namespace EvveLin
             PPINumericUpDown spCtrl = ctrlList[index * 5] as PPINumericUpDown;
             if (cbxList[index].SelectedIndex == 0)
             {
-                // Type index 0 parks the set point at 0, or at 32 when units index 1 is selected,
-                // and disables the alarm's controls.
-                if (cbxUnits.SelectedIndex == 1) spCtrl.Value = 32;
+                // Type index 0 parks the set point at 0, or at 32 for a temperature input with
+                // units index 1 selected, and disables the alarm's controls.
+                if (cbxUnits.SelectedIndex == 1 && cbxInputType.SelectedIndex <= 8) spCtrl.Value = 32;
                 else spCtrl.Value = 0;
 
                 for (int i = 0; i < 5; i++) ctrlList[index * 5 + i].Enabled = false;
@@ -755,7 +755,7 @@ namespace EvveLin
                     // Only DC inputs are rescaled. The value captured before Increment changed
                     // becomes counts and is shown at the new resolution, e.g. 25.0 at 0.1 is 250
                     // counts, shown as 2.50 at two decimals.
-                    item.Value = _oldSP * (decimal)increments[resIndex] / _oldIncre;
+                    item.Value = Math.Max(item.Minimum, Math.Min(item.Maximum, _oldSP * (decimal)increments[resIndex] / _oldIncre));
                 }
                 cnt++;
             }

@@ -138,7 +138,7 @@ namespace EvveLin {
 
         void GetDOChannelParameters() {
 
-            for (int chan = 0; chan < coms2288.DIChanCounts; chan++) {
+            for (int chan = 0; chan < coms2288.DOChanCounts; chan++) {
                 GetSetoutputTypeValue(false, false, chan);
                 GetSetFailSafeValues(false, false, chan);
                 ResetFailSafeContorls(chan);
@@ -318,6 +318,7 @@ namespace EvveLin {
 
             using (Stream stream = File.OpenRead(fileName)) {
                 BinaryFormatter deserializer = new BinaryFormatter();
+                deserializer.Binder = new ParameterFileBinder();
                 try {
                     cmsChans = (COMS2288Channels)deserializer.Deserialize(stream);
                 }
