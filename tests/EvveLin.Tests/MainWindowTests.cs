@@ -48,6 +48,16 @@ namespace EvveLin.Tests
             Get<ComboBox>("cbxVersion").SelectedIndex = Get<ComboBox>("cbxVersion").FindStringExact(version);
         }
 
+        /// <summary>Selects the model version, the monitoring task and the line's port, then Next.</summary>
+        void NextToMonitor(string model, string version)
+        {
+            Select(model, version);
+            Get<RadioButton>("rdbMonitor").Checked = true;
+            Get<ComboBox>("cbxPortName").Items.Add(pc);
+            Get<ComboBox>("cbxPortName").SelectedItem = pc;
+            Get<Button>("btnNext").PerformClick();
+        }
+
         [Fact]
         public void EachVersionShowsItsOwnDescription()
         {
@@ -71,11 +81,7 @@ namespace EvveLin.Tests
         public void MatchingDeviceOpensTheMonitorAndClosingItShowsTheMainWindow()
         {
             device.InputRegisters[1597] = 1073;     // DOMS-816R (16CH)
-            Select("DOMS", "DOMS-816R (16CH)");
-            Get<RadioButton>("rdbMonitor").Checked = true;
-            Get<ComboBox>("cbxPortName").Items.Add(pc);
-            Get<ComboBox>("cbxPortName").SelectedItem = pc;
-            Get<Button>("btnNext").PerformClick();
+            NextToMonitor("DOMS", "DOMS-816R (16CH)");
             Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Application.OpenForms.OfType<FormDOMS816Monitor>().Any(); }));
             Assert.False(main.Visible);
             Application.OpenForms.OfType<FormDOMS816Monitor>().First().Close();
@@ -88,11 +94,7 @@ namespace EvveLin.Tests
             device.InputRegisters[1597] = 1070;     // a DOMS of no listed version
             using (var dialogs = new FormDialogs())
             {
-                Select("DOMS", "DOMS-12");
-                Get<RadioButton>("rdbMonitor").Checked = true;
-                Get<ComboBox>("cbxPortName").Items.Add(pc);
-                Get<ComboBox>("cbxPortName").SelectedItem = pc;
-                Get<Button>("btnNext").PerformClick();
+                NextToMonitor("DOMS", "DOMS-12");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return dialogs.Titles.Contains("Device Mismatch"); }));
                 Assert.False(Application.OpenForms.OfType<FormDOMSMonitor>().Any());
             }
@@ -127,11 +129,7 @@ namespace EvveLin.Tests
             device.Coils[2] = true;                 // DO-2 on
             using (var dialogs = new FormDialogs())
             {
-                Select("DOMS", "DOMS-12");
-                Get<RadioButton>("rdbMonitor").Checked = true;
-                Get<ComboBox>("cbxPortName").Items.Add(pc);
-                Get<ComboBox>("cbxPortName").SelectedItem = pc;
-                Get<Button>("btnNext").PerformClick();
+                NextToMonitor("DOMS", "DOMS-12");
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return Application.OpenForms.OfType<FormDOMSMonitor>().Any(); }));
                 var monitor = Application.OpenForms.OfType<FormDOMSMonitor>().First();
                 line.Plug.Pulled = true;
