@@ -271,6 +271,7 @@ namespace Devices
                     configParaList.Add(channel[i].aoRangeLow);
                     configParaList.Add(channel[i].aoRangeHigh);
                     configParaList.Add(channel[i].aoPV);
+                    monitorParaList.Add(channel[i].aoPV);
                 }
                 else
                 {
@@ -732,7 +733,9 @@ namespace Devices
                 if (deviceFailed)
                 {
                     // While the device is failed, the poll counter is reloaded with five times the
-                    // interval. With interval 40 that gives 200 ticks.
+                    // interval. With interval 40 that gives 200 ticks. Only channel 0's PV is
+                    // read, as a probe for recovery.
+                    readRegQueue.Add(channel[0].aoPV);
                     periodicTimeCounter = interval * 5;
                 }
                 else

@@ -813,6 +813,8 @@ namespace EvveLin
                 {
                     checkboxList[j].Visible = true;
                 }
+                chkSelAllLatchLow.Visible = true;
+                chkSelAllltchhigh.Visible = true;
             }
             else if(tbctrlCOMS2288.SelectedIndex == 0)
             {

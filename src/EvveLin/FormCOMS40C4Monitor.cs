@@ -618,6 +618,8 @@ namespace EvveLin
                 {
                     checkboxList[i].Visible = true;
                 }
+                chkSelAllLatchLow.Visible = true;
+                chkSelAllltchhigh.Visible = true;
             }
             else if (tbctrlCOMS40C4.SelectedIndex == 0)
             {

@@ -796,6 +796,8 @@ namespace EvveLin
 				{
 					checkboxList[i].Visible = true;
 				}
+				chkSelAllLatchLow.Visible = true;
+				chkSelAllltchhigh.Visible = true;
 			}
 			else if (tbctrlCOMS4444.SelectedIndex == 0)
 			{

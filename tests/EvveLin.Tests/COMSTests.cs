@@ -160,6 +160,7 @@ namespace EvveLin.Tests
                 FormDialogs.Find<TabControl>(monitor, "tbctrlCOMS40C4").SelectedIndex = 1;   // digital inputs
                 int polls = line.Log.ToString().Length;
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Log.ToString().IndexOf("FC01 at 1 ", polls) >= 0; }));
+                Assert.True(FormDialogs.Find<CheckBox>(monitor, "chkSelAllLatchLow").Visible);
                 monitor.Close();
                 main.Dispose();
             }

@@ -190,7 +190,7 @@ namespace EvveLin.Tests
                 Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5102] == 0; }));
                 FormDialogs.Find<ComboBox>(monitor, "cbxCalOptions").SelectedIndex = 1;     // output
                 start.PerformClick();
-                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5602] == 1 && line.Device.HoldingRegisters[5675] == 1; }));
+                Assert.True(TcpPeer.WaitFor(() => { Application.DoEvents(); return line.Device.HoldingRegisters[5602] == 1 && line.Device.HoldingRegisters[5675] == 1090; }));   // the low counts shown
                 monitor.Close();
                 main.Dispose();
             }

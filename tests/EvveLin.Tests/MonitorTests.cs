@@ -5,7 +5,8 @@ namespace EvveLin.Tests
 {
     /// <summary>
     /// The device classes as the monitor forms drive them: LORLENO and CIM Plus read their
-    /// configuration, then poll PVs and alarm registers; AOMS is read and written on demand.
+    /// configuration, then poll PVs and alarm registers; AOMS is read and written on demand, and its
+    /// poll, which its form does not start, reads the outputs.
     /// </summary>
     public class MonitorTests
     {
@@ -69,6 +70,14 @@ namespace EvveLin.Tests
                 aoms.ReadFromDevice();
                 Assert.True(TcpPeer.WaitFor(() => aoms.DeviceCommState == AOMS.CommunicationState.Over));
                 Assert.Equal(321, aoms.Channel[0].AOPV);
+
+                peer.Slave.HoldingRegisters[53] = 456;
+                aoms.EnablePeriodicMonitoring(1);
+                Assert.True(TcpPeer.WaitFor(() => aoms.Channel[0].AOPV == 456));   // the poll reads the output
+                peer.Silent = true;
+                Assert.True(TcpPeer.WaitFor(() => aoms.DeviceInCommError, 20000));    // three polls unanswered
+                peer.Silent = false;
+                Assert.True(TcpPeer.WaitFor(() => !aoms.DeviceInCommError));       // the failed device's probe is answered
             }
         }
     }
